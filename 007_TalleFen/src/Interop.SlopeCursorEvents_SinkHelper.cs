@@ -1,0 +1,52 @@
+using System.Runtime.InteropServices;
+
+namespace TalleFen
+{
+    /// <summary>
+    /// Sink for a single slope cursor. Unlike the indexed slope cursors sink, each notification
+    /// carries the SlopeCursor itself.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class _ISlopeCursorEvents_SinkHelper : _ISlopeCursorEvents
+    {
+      public _ISlopeCursorEvents_SlopeChangedEventHandler m_SlopeChangedDelegate;
+      public _ISlopeCursorEvents_ColorChangedEventHandler m_ColorChangedDelegate;
+      public int m_dwCookie;
+
+      /// <summary>
+      /// Argument order differs from the indexed variant: the bounds and slopes come first and the
+      /// cursor comes last.
+      /// </summary>
+      public void SlopeChanged(double fLeft, double fRight, double fLowerSlope, double fUpperSlope, SlopeCursor cursor)
+      {
+          // Local copy so the null check and the call use the same delegate.
+          _ISlopeCursorEvents_SlopeChangedEventHandler slopeChangedDelegate = this.m_SlopeChangedDelegate;
+          if (slopeChangedDelegate != null)
+          {
+              slopeChangedDelegate.Invoke(fLeft, fRight, fLowerSlope, fUpperSlope, cursor);
+              return;
+          }
+      }
+
+      /// <summary>
+      /// color arrives as a raw uint and is passed through unconverted.
+      /// </summary>
+      public void ColorChanged(uint color, SlopeCursor cursor)
+      {
+          _ISlopeCursorEvents_ColorChangedEventHandler colorChangedDelegate = this.m_ColorChangedDelegate;
+          if (colorChangedDelegate != null)
+          {
+              colorChangedDelegate.Invoke(color, cursor);
+              return;
+          }
+      }
+
+      internal _ISlopeCursorEvents_SinkHelper()
+      {
+          m_dwCookie = 0;
+          m_SlopeChangedDelegate = null;
+          m_ColorChangedDelegate = null;
+      }
+    }
+}

@@ -1,0 +1,36 @@
+#pragma warning disable CS1591
+
+namespace TalleFen
+{
+    /// <summary>
+    /// Receives the layout Changed callbacks from the native display and forwards them to one
+    /// managed delegate; ClassInterfaceType.None exposes only the event interface to COM.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class _IDLayoutPropEvents_SinkHelper : global::TalleFen._IDLayoutPropEvents
+    {
+        public _IDLayoutPropEvents_ChangedEventHandler m_ChangedDelegate;
+        /// <summary>
+        /// Starts at zero; no shown code changes it.
+        /// </summary>
+        public int m_dwCookie;
+
+        public void Changed(object a, global::TalleFen.LayoutEventSourceType b, global::TalleFen.LayoutEventChangedType c, object d, object e, global::TalleFen.EventChangedMask f)
+        {
+            // With no delegate attached the callback is dropped without error, so the native side
+            // never sees a failure.
+            if (m_ChangedDelegate != null)
+            {
+                m_ChangedDelegate(a, b, c, d, e, f);
+                return;
+            }
+        }
+
+        internal _IDLayoutPropEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_ChangedDelegate = null;
+        }
+    }
+}

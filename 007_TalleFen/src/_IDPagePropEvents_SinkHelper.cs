@@ -1,0 +1,36 @@
+#pragma warning disable CS1591
+
+namespace TalleFen
+{
+    /// <summary>
+    /// Receives the page Changed callbacks and forwards them to one managed delegate; it has the
+    /// same shape as the layout sink but uses a separate handler type.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class _IDPagePropEvents_SinkHelper : global::TalleFen._IDPagePropEvents
+    {
+        public _IDPagePropEvents_ChangedEventHandler m_ChangedDelegate;
+        /// <summary>
+        /// Starts at zero; no shown code changes it.
+        /// </summary>
+        public int m_dwCookie;
+
+        public void Changed(object a, global::TalleFen.LayoutEventSourceType b, global::TalleFen.LayoutEventChangedType c, object d, object e, global::TalleFen.EventChangedMask f)
+        {
+            // If no delegate is attached the event is dropped silently instead of throwing back
+            // into native code.
+            if (m_ChangedDelegate != null)
+            {
+                m_ChangedDelegate(a, b, c, d, e, f);
+                return;
+            }
+        }
+
+        internal _IDPagePropEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_ChangedDelegate = null;
+        }
+    }
+}

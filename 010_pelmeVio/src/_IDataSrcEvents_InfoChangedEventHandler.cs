@@ -1,0 +1,10 @@
+namespace pelmeVio
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <param name="Mask" w="in" type="LDSLifeRecordingInterface.DataSrcInfoMaskItem"></param>
+    [ComVisible(false)]
+    public delegate void _IDataSrcEvents_InfoChangedEventHandler([In] LDSLifeRecordingInterface.DataSrcInfoMaskItem Mask);
+}
