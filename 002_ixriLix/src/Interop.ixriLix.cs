@@ -49,6 +49,14 @@ namespace ixriLix
         }
     }
     
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IReportingEvents), typeof(_IReportingEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _IReportingEvents_Event
+    {
+        event _IReportingEvents_FinishedEventHandler Finished;
+    }
+
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IReportingEvents_FinishedEventHandler([System.Runtime.InteropServices.In] bool bAborted);
 }

@@ -156,6 +156,11 @@ namespace LIFEFREQVIEWLib
 		CUMULATIVE = 18,
 	}
 
+	[ComImport, Guid("181A538C-B7D9-4751-900E-DC0F173A4912"), CoClass(typeof(SignalViewerClass))]
+	public interface SignalViewer : _ILifeDisplay, _ILifeDisplayEvents_Event
+	{
+	}
+
 	/// <summary>
 	/// COM-created coclass for the control. Every member is an extern call into the native object,
 	/// and the DispIds must match the _ILifeDisplay declarations exactly.
@@ -221,6 +226,10 @@ namespace LIFEFREQVIEWLib
 		/// </summary>
 		[DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void AboutBox();
+
+		public virtual extern event _ILifeDisplayEvents_LineRemovedEventHandler LineRemoved;
+
+		public virtual extern event _ILifeDisplayEvents_InitializedEventHandler Initialized;
 	}
 
 	/// <summary>
@@ -285,6 +294,14 @@ namespace LIFEFREQVIEWLib
 
 		[DispId(2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void Initialized();
+	}
+
+	[ComEventInterface(typeof(_ILifeDisplayEvents), typeof(_ILifeDisplayEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface _ILifeDisplayEvents_Event
+	{
+		event _ILifeDisplayEvents_LineRemovedEventHandler LineRemoved;
+
+		event _ILifeDisplayEvents_InitializedEventHandler Initialized;
 	}
 
 	[ComVisible(false)]

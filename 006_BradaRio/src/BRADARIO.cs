@@ -52,6 +52,12 @@ namespace BradaRio {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern void Send([MarshalAs(UnmanagedType.Struct)] object data);
+        public virtual extern event _IMisadexCdServEvents_TransferEventHandler Transfer;
+    }
+
+    [ComImport]
+    [Guid("DCB4AF47-4635-46AB-B9DE-01D35CC36CD6"), CoClass(typeof(MisadexCdServClass))]
+    public interface MisadexCdServ : IMisadexCdServ, _IMisadexCdServEvents_Event {
     }
 
     /// <summary>
@@ -116,6 +122,12 @@ namespace BradaRio {
 
     [ComVisible(false)]
     public delegate void _IMisadexCdServEvents_TransferEventHandler([MarshalAs(UnmanagedType.Struct)] object data);
+
+    [ComEventInterface(typeof(_IMisadexCdServEvents), typeof(_IMisadexCdServEvents_EventProvider))]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IMisadexCdServEvents_Event {
+        event _IMisadexCdServEvents_TransferEventHandler Transfer;
+    }
 
     /// <summary>
     /// Receives Transfer calls from the server and passes them to the managed delegate. A cookie of

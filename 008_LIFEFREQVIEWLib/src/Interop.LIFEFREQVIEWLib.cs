@@ -405,6 +405,15 @@ namespace LIFEFREQVIEWLib
     void Initialized();
   }
 
+  [System.Runtime.InteropServices.ComEventInterface(typeof(_ILifeDisplayEvents), typeof(_ILifeDisplayEvents_EventProvider))]
+  [System.Runtime.InteropServices.ComVisible(false)]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+  public interface _ILifeDisplayEvents_Event
+  {
+    event _ILifeDisplayEvents_LineRemovedEventHandler LineRemoved;
+    event _ILifeDisplayEvents_InitializedEventHandler Initialized;
+  }
+
   /// <summary>
   /// This interface shares the GUID of _ILifeDisplay. The CoClass attribute makes "new
   /// SignalViewer()" create a SignalViewerClass instance.
@@ -502,6 +511,8 @@ namespace LIFEFREQVIEWLib
       MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
     [System.Runtime.InteropServices.PreserveSig]
     public virtual extern void AboutBox();
+    public virtual extern event _ILifeDisplayEvents_LineRemovedEventHandler LineRemoved;
+    public virtual extern event _ILifeDisplayEvents_InitializedEventHandler Initialized;
   }
 
   /// <summary>

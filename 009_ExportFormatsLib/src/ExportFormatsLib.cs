@@ -29,6 +29,13 @@ namespace ExportFormatsLib
         void SetCurrentValue([global::System.Runtime.InteropServices.In()] int iValue);
     }
     
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.GuidAttribute("8098371E-98AD-0434-BEF3-21B9A51D6B3E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(ProgressIndicatorClass))]
+    public interface ProgressIndicator : IProgressIndicator, _IProgressIndicatorEvents_Event
+    {
+    }
+    
     /// <summary>
     /// Creatable COM class for the progress indicator. It also raises the events of
     /// _IProgressIndicatorEvents, so events can be hooked up through the event provider.
@@ -52,6 +59,13 @@ namespace ExportFormatsLib
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentValue([global::System.Runtime.InteropServices.In()] int iValue);
+    }
+    
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.GuidAttribute("8098371E-98AD-0432-BEF3-21B9A51D6B3E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(FileNameCreatorClass))]
+    public interface FileNameCreator : IFileNameCreator
+    {
     }
     
     /// <summary>
@@ -564,6 +578,21 @@ namespace ExportFormatsLib
         nicRSF_Unsupported = 2,
         
         nicRSF_Required = 4,
+    }
+
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.GuidAttribute("8098371E-98AD-0435-BEF3-21B9A51D6B3E")]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _IProgressIndicatorEvents
+    {
+    }
+
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IProgressIndicatorEvents), typeof(_IProgressIndicatorEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _IProgressIndicatorEvents_Event
+    {
     }
 
     /// <summary>
