@@ -21,11 +21,14 @@ namespace Tests
         // One assembly per part in the solution; a part brought in later is added here.
         private static readonly Assembly[] Parts =
         {
+            typeof(galmeFen.DataSourceHelper).Assembly,
             typeof(ixriLix._IReportingEvents_Event).Assembly,
             typeof(LIFEFREQVIEWLib.SignalViewer).Assembly,
+            typeof(ComSignal.CCoSignal).Assembly,
             typeof(BradaRio.MisadexCdServ).Assembly,
             typeof(FreqViewTwo::LIFEFREQVIEWLib.SignalViewer).Assembly,
             typeof(ExportFormatsLib.ProgressIndicator).Assembly,
+            typeof(pelmeVio.UserVariableDataSource).Assembly,
         };
 
         public static IEnumerable<object[]> EventInterfaces()

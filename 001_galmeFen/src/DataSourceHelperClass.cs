@@ -16,6 +16,6 @@ namespace galmeFen
         /// surface as exceptions.
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void AutoScale([In, MarshalAs(UnmanagedType.Interface)] MISADEXLifeRecordingInterface.IDataSrc itfDataSource, [In] double StartTime, [In] double EndTime, out double MaxValue, out double MinValue);
+        public virtual extern void AutoScale([In, MarshalAs(UnmanagedType.Interface)] ComSignal.IDataSrc itfDataSource, [In] double StartTime, [In] double EndTime, out double MaxValue, out double MinValue);
     }
 }

@@ -15,6 +15,6 @@ namespace galmeFen
         /// scaling; DispId must stay 1.
         /// </summary>
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void AutoScale([In, MarshalAs(UnmanagedType.Interface)] MISADEXLifeRecordingInterface.IDataSrc itfDataSource, [In] double StartTime, [In] double EndTime, out double MaxValue, out double MinValue);
+        void AutoScale([In, MarshalAs(UnmanagedType.Interface)] ComSignal.IDataSrc itfDataSource, [In] double StartTime, [In] double EndTime, out double MaxValue, out double MinValue);
     }
 }

@@ -173,6 +173,24 @@ namespace ComSignal
     }
     
     /// <summary>
+    /// Events of _IDataSrcEvents
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IDataSrcEvents), typeof(_IDataSrcEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _IDataSrcEvents_Event
+    {
+        
+        event _IDataSrcEvents_DataChangedEventHandler DataChanged;
+        
+        event _IDataSrcEvents_DataAddedEventHandler DataAdded;
+        
+        event _IDataSrcEvents_PropertiesChangedEventHandler PropertiesChanged;
+        
+        event _IDataSrcEvents_InfoChangedEventHandler InfoChanged;
+    }
+    
+    /// <summary>
     /// DataChanged
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
@@ -220,6 +238,20 @@ namespace ComSignal
         [System.Runtime.InteropServices.DispId(2)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Destroy();
+    }
+    
+    /// <summary>
+    /// Events of _ISignalEvents
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_ISignalEvents), typeof(_ISignalEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface _ISignalEvents_Event
+    {
+        
+        event _ISignalEvents_DataUpdatedEventHandler DataUpdated;
+        
+        event _ISignalEvents_DestroyEventHandler Destroy;
     }
     
     /// <summary>

@@ -102,6 +102,394 @@ namespace ComSignal {
     }
     
     /// <summary>
+    /// Event provider for _ISignalEvents: one _ISignalEvents_SinkHelper is advised per handler.
+    /// </summary>
+    internal sealed class _ISignalEvents_EventProvider : _ISignalEvents_Event, System.IDisposable {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
+            // IID of _ISignalEvents (9F69647F-40CD-4A05-896D-12AE5F75036D).
+            System.Guid tmpGUID = new System.Guid(new byte[] { 0x7f, 0x64, 0x69, 0x9f, 0xcd, 0x40, 0x05, 0x4a, 0x89, 0x6d, 0x12, 0xae, 0x5f, 0x75, 0x03, 0x6d });
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pConnectionPoint);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void add_DataUpdated(_ISignalEvents_DataUpdatedEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint == null) {
+                    Init();
+                }
+                _ISignalEvents_SinkHelper h = new _ISignalEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_DataUpdatedDelegate = value;
+                m_aEventSinkHelpers.Add(h);
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_DataUpdated(_ISignalEvents_DataUpdatedEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_aEventSinkHelpers != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do {
+                            _ISignalEvents_SinkHelper helper = (_ISignalEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((helper.m_DataUpdatedDelegate != null) && (helper.m_DataUpdatedDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_Destroy(_ISignalEvents_DestroyEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint == null) {
+                    Init();
+                }
+                _ISignalEvents_SinkHelper h = new _ISignalEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_DestroyDelegate = value;
+                m_aEventSinkHelpers.Add(h);
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_Destroy(_ISignalEvents_DestroyEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_aEventSinkHelpers != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do {
+                            _ISignalEvents_SinkHelper helper = (_ISignalEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((helper.m_DestroyDelegate != null) && (helper.m_DestroyDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public _ISignalEvents_EventProvider(object TypedObjectToAdvise) {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) TypedObjectToAdvise;
+        }
+
+        public void Dispose() {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        _ISignalEvents_SinkHelper helper = (_ISignalEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            } catch (System.Exception) {
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        event _ISignalEvents_DataUpdatedEventHandler _ISignalEvents_Event.DataUpdated {
+            add { add_DataUpdated(value); }
+            remove { remove_DataUpdated(value); }
+        }
+
+        event _ISignalEvents_DestroyEventHandler _ISignalEvents_Event.Destroy {
+            add { add_Destroy(value); }
+            remove { remove_Destroy(value); }
+        }
+    }
+    
+    /// <summary>
+    /// Event provider for _IDataSrcEvents: one _IDataSrcEvents_SinkHelper is advised per handler.
+    /// </summary>
+    internal sealed class _IDataSrcEvents_EventProvider : _IDataSrcEvents_Event, System.IDisposable {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
+            // IID of _IDataSrcEvents (9FA22482-6ECC-11D5-8EFA-005004ED952C).
+            System.Guid tmpGUID = new System.Guid(new byte[] { 0x82, 0x24, 0xa2, 0x9f, 0xcc, 0x6e, 0xd5, 0x11, 0x8e, 0xfa, 0x00, 0x50, 0x04, 0xed, 0x95, 0x2c });
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pConnectionPoint);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void add_DataChanged(_IDataSrcEvents_DataChangedEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint == null) {
+                    Init();
+                }
+                _IDataSrcEvents_SinkHelper h = new _IDataSrcEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_DataChangedDelegate = value;
+                m_aEventSinkHelpers.Add(h);
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_DataChanged(_IDataSrcEvents_DataChangedEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_aEventSinkHelpers != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do {
+                            _IDataSrcEvents_SinkHelper helper = (_IDataSrcEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((helper.m_DataChangedDelegate != null) && (helper.m_DataChangedDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_DataAdded(_IDataSrcEvents_DataAddedEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint == null) {
+                    Init();
+                }
+                _IDataSrcEvents_SinkHelper h = new _IDataSrcEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_DataAddedDelegate = value;
+                m_aEventSinkHelpers.Add(h);
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_DataAdded(_IDataSrcEvents_DataAddedEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_aEventSinkHelpers != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do {
+                            _IDataSrcEvents_SinkHelper helper = (_IDataSrcEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((helper.m_DataAddedDelegate != null) && (helper.m_DataAddedDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_PropertiesChanged(_IDataSrcEvents_PropertiesChangedEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint == null) {
+                    Init();
+                }
+                _IDataSrcEvents_SinkHelper h = new _IDataSrcEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_PropertiesChangedDelegate = value;
+                m_aEventSinkHelpers.Add(h);
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_PropertiesChanged(_IDataSrcEvents_PropertiesChangedEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_aEventSinkHelpers != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do {
+                            _IDataSrcEvents_SinkHelper helper = (_IDataSrcEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((helper.m_PropertiesChangedDelegate != null) && (helper.m_PropertiesChangedDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_InfoChanged(_IDataSrcEvents_InfoChangedEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint == null) {
+                    Init();
+                }
+                _IDataSrcEvents_SinkHelper h = new _IDataSrcEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_InfoChangedDelegate = value;
+                m_aEventSinkHelpers.Add(h);
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_InfoChanged(_IDataSrcEvents_InfoChangedEventHandler value) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_aEventSinkHelpers != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do {
+                            _IDataSrcEvents_SinkHelper helper = (_IDataSrcEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if ((helper.m_InfoChangedDelegate != null) && (helper.m_InfoChangedDelegate.Equals(value))) {
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1) {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public _IDataSrcEvents_EventProvider(object TypedObjectToAdvise) {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) TypedObjectToAdvise;
+        }
+
+        public void Dispose() {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        _IDataSrcEvents_SinkHelper helper = (_IDataSrcEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            } catch (System.Exception) {
+            } finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        event _IDataSrcEvents_DataChangedEventHandler _IDataSrcEvents_Event.DataChanged {
+            add { add_DataChanged(value); }
+            remove { remove_DataChanged(value); }
+        }
+
+        event _IDataSrcEvents_DataAddedEventHandler _IDataSrcEvents_Event.DataAdded {
+            add { add_DataAdded(value); }
+            remove { remove_DataAdded(value); }
+        }
+
+        event _IDataSrcEvents_PropertiesChangedEventHandler _IDataSrcEvents_Event.PropertiesChanged {
+            add { add_PropertiesChanged(value); }
+            remove { remove_PropertiesChanged(value); }
+        }
+
+        event _IDataSrcEvents_InfoChangedEventHandler _IDataSrcEvents_Event.InfoChanged {
+            add { add_InfoChanged(value); }
+            remove { remove_InfoChanged(value); }
+        }
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("9DBD356A-DCDF-4D06-B62E-1158D5A6BCDE")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CCoSignalClass))]
+    public interface CCoSignal : ISignal, _ISignalEvents_Event {
+    }
+    
+    /// <summary>
     /// ComImport means the runtime creates the COM object and sends every extern call to it. No
     /// member here has a managed body. The GUID and DispIds must match the component's type
     /// library, or late-bound calls reach the wrong member.
@@ -160,6 +548,18 @@ namespace ComSignal {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void GetUTCTime(out int Year, out int YearDay, out double Time, out bool Valid);
+        
+        public virtual extern event _ISignalEvents_DataUpdatedEventHandler DataUpdated;
+        
+        public virtual extern event _ISignalEvents_DestroyEventHandler Destroy;
+        
+        public virtual extern event _IDataSrcEvents_DataChangedEventHandler DataChanged;
+        
+        public virtual extern event _IDataSrcEvents_DataAddedEventHandler DataAdded;
+        
+        public virtual extern event _IDataSrcEvents_PropertiesChangedEventHandler PropertiesChanged;
+        
+        public virtual extern event _IDataSrcEvents_InfoChangedEventHandler InfoChanged;
     }
     
     /// <summary>

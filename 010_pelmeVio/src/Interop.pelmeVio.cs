@@ -86,12 +86,12 @@ namespace pelmeVio
     }
     
     /// <summary>
-    /// The event interface comes from LDSLifeRecordingInterface rather than this namespace, so its
+    /// The event interface comes from ComSignal rather than this namespace, so its
     /// parameter types follow that namespace.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class _IDataSrcEvents_SinkHelper : LDSLifeRecordingInterface._IDataSrcEvents
+    public sealed class _IDataSrcEvents_SinkHelper : ComSignal._IDataSrcEvents
     {
         
         public _IDataSrcEvents_DataChangedEventHandler m_DataChangedDelegate;
@@ -133,10 +133,10 @@ namespace pelmeVio
         }
         
         /// <summary>
-        /// The mask item type comes from LDSLifeRecordingInterface, while the pool-entry sink takes
+        /// The mask item type comes from ComSignal, while the pool-entry sink takes
         /// DataSourceInformationMaskItem instead.
         /// </summary>
-        public void InfoChanged(LDSLifeRecordingInterface.DataSrcInfoMaskItem a)
+        public void InfoChanged(ComSignal.DataSrcInfoMaskItem a)
         {
             if ((this.m_InfoChangedDelegate != null))
             {

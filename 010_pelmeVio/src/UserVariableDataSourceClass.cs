@@ -13,8 +13,8 @@ namespace pelmeVio
     [Guid("9D9CC669-11AD-4C2D-BA1E-F589EA0CE429")]
     [ComImport()]
     [DefaultMember("Name")]
-    [ComSourceInterfaces("LDSLifeRecordingInterface._IDataSrcEvents, Interop.LDSLifeRecordingInterface, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
-    public class UserVariableDataSourceClass : UserVariableDataSource, _IDataSrcEvents_Event, LDSLifeRecordingInterface.IDataSrc
+    [ComSourceInterfaces("ComSignal._IDataSrcEvents, 005_ComSignal, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
+    public class UserVariableDataSourceClass : UserVariableDataSource, _IDataSrcEvents_Event, ComSignal.IDataSrc
     {
         /// <summary>
         /// DispId 0 marks this as the default member, matching DefaultMember("Name"), so late-bound
@@ -38,13 +38,18 @@ namespace pelmeVio
         public virtual extern string get_YUnit();
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern LDSLifeRecordingInterface.DataSourceDataType get_DataType();
+        public virtual extern ComSignal.DataSourceDataType get_DataType();
+        /// <summary>
+        /// Explicit implementation of IDataSrc.DataType, as CCoSignalClass has it: reachable only
+        /// through an IDataSrc reference.
+        /// </summary>
+        extern ComSignal.DataSourceDataType ComSignal.IDataSrc.DataType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
-        public virtual extern LDSLifeRecordingInterface.DataSourceTimeInfo get_TimeInfo();
+        public virtual extern ComSignal.DataSourceTimeInfo get_TimeInfo();
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern LDSLifeRecordingInterface.DataSourceStatus get_Status();
+        public virtual extern ComSignal.DataSourceStatus get_Status();
         /// <summary>
         /// Result comes back as a VARIANT through the out parameter rather than a return value;
         /// callers must cast the object themselves.
@@ -59,11 +64,11 @@ namespace pelmeVio
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
-        public virtual extern LDSLifeRecordingInterface.IDataSweeps get_Sweeps();
+        public virtual extern ComSignal.IDataSweeps get_Sweeps();
         [DispId(11)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern LDSLifeRecordingInterface.IProperties get_Properties();
+        public virtual extern ComSignal.IProperties get_Properties();
         /// <summary>
         /// Returns a VARIANT, so the runtime type of the result depends on the source's data type.
         /// </summary>
@@ -77,5 +82,9 @@ namespace pelmeVio
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(13)]
         public virtual extern void GetUTCTime(out int Year, out int YearDay, out double Time, out bool Valid);
+        public virtual extern event _IDataSrcEvents_DataChangedEventHandler DataChanged;
+        public virtual extern event _IDataSrcEvents_DataAddedEventHandler DataAdded;
+        public virtual extern event _IDataSrcEvents_PropertiesChangedEventHandler PropertiesChanged;
+        public virtual extern event _IDataSrcEvents_InfoChangedEventHandler InfoChanged;
     }
 }

@@ -4,7 +4,7 @@ namespace pelmeVio
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    /// <param name="Mask" w="in" type="LDSLifeRecordingInterface.DataSrcInfoMaskItem"></param>
+    /// <param name="Mask" w="in" type="ComSignal.DataSrcInfoMaskItem"></param>
     [ComVisible(false)]
-    public delegate void _IDataSrcEvents_InfoChangedEventHandler([In] LDSLifeRecordingInterface.DataSrcInfoMaskItem Mask);
+    public delegate void _IDataSrcEvents_InfoChangedEventHandler([In] ComSignal.DataSrcInfoMaskItem Mask);
 }

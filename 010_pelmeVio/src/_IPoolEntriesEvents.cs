@@ -3,7 +3,6 @@ namespace pelmeVio
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.Expando;
     using System.Runtime.CompilerServices;
 
     /// <summary>

@@ -1,0 +1,13 @@
+namespace pelmeVio
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Outgoing dispinterface of the data manager; it declares no methods. The code gives no IID
+    /// for it, so it is declared without ComImport and Guid.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _IDataManagerEvents
+    {
+    }
+}
