@@ -20,5 +20,6 @@ namespace TalleFen
         public virtual extern void Save([In, MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
         [DispId(10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Load([In, MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
+        public virtual extern event _IDPanePropEvents_ChangedEventHandler Changed;
     }
 }

@@ -1,6 +1,6 @@
 namespace TalleFen
 {
-    using MISADEXLifeRecordingInterface;
+    using ComSignal;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -74,5 +74,6 @@ namespace TalleFen
         public virtual extern void SetLiveRange([In] double dHigh, [In] double dLow);
         [DispId(0x34), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void GetLiveRange(out double pdHigh, out double pdLow);
+        public virtual extern event _IDTracePropEvents_ChangedEventHandler Changed;
     }
 }

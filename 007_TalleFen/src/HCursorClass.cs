@@ -29,5 +29,9 @@ namespace TalleFen
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4)]
 		public virtual extern void Load([MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
+		
+		public virtual extern event _IHCursorEvents_LocationChangedEventHandler LocationChanged;
+		
+		public virtual extern event _IHCursorEvents_ColorChangedEventHandler ColorChanged;
 	}
 }

@@ -120,5 +120,7 @@ namespace TalleFen {
             "Marshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.InteropServices.TypeLibFunc((System.Int16)65)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+        public virtual extern event _IHCursorsEvents_LocationChangedEventHandler LocationChanged;
+        public virtual extern event _IHCursorsEvents_HCursorsChangedEventHandler HCursorsChanged;
     }
 }

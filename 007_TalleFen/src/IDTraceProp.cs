@@ -23,17 +23,17 @@ namespace TalleFen
         /// </summary>
         [DispId(8)]
         [return: ComAliasName("stdole.OLE_COLOR")]
-        uint get_SecondaryColorEx([In, MarshalAs(UnmanagedType.Interface)] MISADEXLifeRecordingInterface.IDataSrc iDataSource);
+        uint get_SecondaryColorEx([In, MarshalAs(UnmanagedType.Interface)] ComSignal.IDataSrc iDataSource);
 
         /// <summary>
         /// LineStyle crosses as its underlying integer value.
         /// </summary>
         [DispId(10)]
-        LineStyle get_LineStyleEx([In, MarshalAs(UnmanagedType.Interface)] MISADEXLifeRecordingInterface.IDataSrc iDataSource);
+        LineStyle get_LineStyleEx([In, MarshalAs(UnmanagedType.Interface)] ComSignal.IDataSrc iDataSource);
 
         [DispId(28)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        string get_NameEx([In, MarshalAs(UnmanagedType.Interface)] MISADEXLifeRecordingInterface.IDataSrc iDataSource);
+        string get_NameEx([In, MarshalAs(UnmanagedType.Interface)] ComSignal.IDataSrc iDataSource);
 
         [DispId(31)]
         void Save([In, MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);

@@ -1,7 +1,6 @@
 namespace TalleFen
 {
-    using LDSLifeRecordingInterface;
-    using pelmeVio;
+    using ComSignal;
     using System;
     using System.Collections;
     using System.Runtime.CompilerServices;

@@ -25,5 +25,9 @@ namespace TalleFen
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(7)]
 		public virtual extern void Load([In][MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
+
+		public virtual extern event _ISlopeCursorEvents_SlopeChangedEventHandler SlopeChanged;
+
+		public virtual extern event _ISlopeCursorEvents_ColorChangedEventHandler ColorChanged;
 	}
 }

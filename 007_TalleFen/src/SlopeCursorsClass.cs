@@ -81,5 +81,9 @@ namespace TalleFen
 		[DispId(15)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Crossing([In][MarshalAs(UnmanagedType.Interface)] SlopeCursor pCursor1, [In][MarshalAs(UnmanagedType.Interface)] SlopeCursor pCursor2, out double pdX, out double pdY);
+
+		public virtual extern event _ISlopeCursorsEvents_SlopeChangedEventHandler SlopeChanged;
+
+		public virtual extern event _ISlopeCursorsEvents_SlopeCursorsChangedEventHandler SlopeCursorsChanged;
 	}
 }

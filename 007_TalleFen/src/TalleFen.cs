@@ -13,7 +13,8 @@ namespace TalleFen {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("999FCA8A-1004-40E4-B353-47BE1C8D4C9D")]
     [ComSourceInterfaces("TalleFen._IDCursorEvents\0TalleFen._IPlaybackCursorEvents\0\0")]
-    public class CDCursorClass : IDCursor, CDCursor, _IDCursorEvents_Event, IPlaybackCursor, _IPlaybackCursorEvents_Event {
+    // _IPlaybackCursorEvents_Event is left out: both source interfaces have TimeChanged, and C# cannot give a ComImport class two events of one name.
+    public class CDCursorClass : IDCursor, CDCursor, _IDCursorEvents_Event, IPlaybackCursor {
         
         /// <summary>
         /// These members have no managed body. The runtime forwards each call to the COM object,
@@ -42,6 +43,10 @@ namespace TalleFen {
             [param: In()]
             set;
         }
+        
+        public virtual extern event _IDCursorEvents_TimeChangedEventHandler TimeChanged;
+        
+        public virtual extern event _IDCursorEvents_ColorChangedEventHandler ColorChanged;
     }
     
     /// <summary>
@@ -130,6 +135,16 @@ namespace TalleFen {
         [SpecialName]
         [DispId(13)]
         public virtual extern bool get_Show([In()] int itemNo);
+        
+        public virtual extern event _IDCursorsEvents_AddedEventHandler Added;
+        
+        public virtual extern event _IDCursorsEvents_DeletedEventHandler Deleted;
+        
+        public virtual extern event _IDCursorsEvents_TimeChangedEventHandler TimeChanged;
+        
+        public virtual extern event _IDCursorsEvents_ColorChangedEventHandler ColorChanged;
+        
+        public virtual extern event _IDCursorsEvents_ActiveChangedEventHandler ActiveChanged;
     }
     
     /// <summary>
@@ -180,6 +195,8 @@ namespace TalleFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         public virtual extern void Load([In()] [MarshalAs(UnmanagedType.IUnknown)] object pStm);
+        
+        public virtual extern event _IDisplayConverterEvents_ChangedEventHandler Changed;
     }
     
     /// <summary>
@@ -239,6 +256,8 @@ namespace TalleFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         public virtual extern void GetHeightArray([MarshalAs(UnmanagedType.Struct)] out object pHeightArray);
+        
+        public virtual extern event _IResizeContainerEvents_ResizedEventHandler Resized;
     }
     
     /// <summary>
@@ -269,6 +288,8 @@ namespace TalleFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern void Load([In()] [MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
+        
+        public virtual extern event _ITimeControllerEvents_ChangedEventHandler Changed;
     }
     
     /// <summary>
@@ -354,6 +375,12 @@ namespace TalleFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(17)]
         public virtual extern void Load([In()] [MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
+        
+        public virtual extern event _IZoomObjectEvents_ChangedEventHandler Changed;
+        
+        public virtual extern event _IZoomObjectEvents_NewZoomEventHandler NewZoom;
+        
+        public virtual extern event _IZoomObjectEvents_NewTempZoomEventHandler NewTempZoom;
     }
     
     /// <summary>
@@ -412,6 +439,8 @@ namespace TalleFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(23)]
         public virtual extern void InitLayout();
+        
+        public virtual extern event _IDLayoutEvents_ChangedEventHandler Changed;
     }
     
     /// <summary>
@@ -431,6 +460,8 @@ namespace TalleFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern void Load([In()] [MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
+        
+        public virtual extern event _IDLayoutPropEvents_ChangedEventHandler Changed;
     }
     
     /// <summary>
@@ -482,6 +513,8 @@ namespace TalleFen {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(18)]
         public virtual extern void Load([In()] [MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
+        
+        public virtual extern event _IDPagePropEvents_ChangedEventHandler Changed;
     }
     
     /// <summary>

@@ -17,5 +17,7 @@ namespace TalleFen
 		[DispId(8)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Load([In][MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
+
+		public virtual extern event _ITraceMarkerEvents_ChangedEventHandler Changed;
 	}
 }

@@ -51,5 +51,9 @@ namespace TalleFen
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(13)]
 		public virtual extern void Load([In][MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
+
+		public virtual extern event _ITraceMarkersEvents_LocationChangedEventHandler LocationChanged;
+
+		public virtual extern event _ITraceMarkersEvents_TraceMarkersChangedEventHandler TraceMarkersChanged;
 	}
 }

@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace TalleFen
+{
+	[ComImport]
+	[Guid("999FCA8A-2001-40E4-B353-47BE1C8D4C9D")]
+	[CoClass(typeof(CDisplayConverterClass))]
+	public interface CDisplayConverter : IDisplayConverter, _IDisplayConverterEvents_Event
+	{
+	}
+}

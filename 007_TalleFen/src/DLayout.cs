@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace TalleFen
+{
+	[ComImport]
+	[Guid("999FCA8A-1030-40E4-B353-47BE1C8D4C9D")]
+	[CoClass(typeof(DLayoutClass))]
+	public interface DLayout : IDLayout, _IDLayoutEvents_Event
+	{
+	}
+}

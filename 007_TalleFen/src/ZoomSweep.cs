@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace TalleFen
+{
+	[ComImport]
+	[Guid("999FCA8A-1062-40E4-B353-47BE1C8D4C9D")]
+	[CoClass(typeof(ZoomSweepClass))]
+	public interface ZoomSweep : IReviewSweep
+	{
+	}
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
+
+namespace TalleFen
+{
+	internal sealed class _IDisplayConverterEvents_EventProvider : _IDisplayConverterEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			IConnectionPoint __unusedIConnectionPoint1__ = null;
+			Guid __unusedIDisplayConverterEvents__;
+
+			// 999FCA8A-2002-40E4-B353-47BE1C8D4C9D, the Guid of _IDisplayConverterEvents.
+			__unusedIDisplayConverterEvents__ = new Guid(new byte[] { 0x8a, 0xca, 0x9f, 0x99, 0x2, 0x20, 0xe4, 0x40, 0xb3, 0x53, 0x47, 0xbe, 0x1c, 0x8d, 0x4c, 0x9d });
+
+			m_ConnectionPointContainer.FindConnectionPoint(ref __unusedIDisplayConverterEvents__, out __unusedIConnectionPoint1__);
+			m_ConnectionPoint = (IConnectionPoint) __unusedIConnectionPoint1__;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_Changed(_IDisplayConverterEvents_ChangedEventHandler value)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				// The connection point is looked up on the first subscription, and again after the
+				// last subscriber leaves.
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IDisplayConverterEvents_SinkHelper h = new _IDisplayConverterEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(h, out cookie);
+				// The cookie from Advise is kept so remove_Changed can pass it to Unadvise.
+				h.m_dwCookie = cookie;
+				h.m_ChangedDelegate = value;
+				m_aEventSinkHelpers.Add(h);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_Changed(_IDisplayConverterEvents_ChangedEventHandler value)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				// A null list means there are no subscribers.
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
+						do
+						{
+							_IDisplayConverterEvents_SinkHelper helper = (_IDisplayConverterEvents_SinkHelper)m_aEventSinkHelpers[index];
+							// Only the first sink holding an equal delegate is removed. If none
+							// matches, nothing changes.
+							if ((helper.m_ChangedDelegate != null) && (helper.m_ChangedDelegate.Equals(value)))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								// count was read before RemoveAt, so count <= 1 means the list is
+								// now empty. The connection point is then released and cleared, so
+								// the next add calls Init again.
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index++;
+						} while (index < count);
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public _IDisplayConverterEvents_EventProvider(object TypedObjectToAdvise)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer) TypedObjectToAdvise;
+		}
+
+		public void Dispose()
+		{
+			this.Finalize();
+			GC.SuppressFinalize(this);
+		}
+
+		public void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				// Every sink still advised is unadvised before the connection point is released.
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						_IDisplayConverterEvents_SinkHelper helper = (_IDisplayConverterEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		event _IDisplayConverterEvents_ChangedEventHandler _IDisplayConverterEvents_Event.Changed
+		{
+			add { add_Changed(value); }
+			remove { remove_Changed(value); }
+		}
+	}
+}

@@ -1,0 +1,280 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
+
+namespace TalleFen
+{
+	internal sealed class _IZoomObjectEvents_EventProvider : _IZoomObjectEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
+		{
+			IConnectionPoint __unusedIConnectionPoint1__ = null;
+			Guid __unusedIZoomObjectEvents__;
+
+			__unusedIZoomObjectEvents__ = new Guid(new byte[] { 0x8a, 0xca, 0x9f, 0x99, 0x2e, 0x10, 0xe4, 0x40, 0xb3, 0x53, 0x47, 0xbe, 0x1c, 0x8d, 0x4c, 0x9d });
+
+			m_ConnectionPointContainer.FindConnectionPoint(ref __unusedIZoomObjectEvents__, out __unusedIConnectionPoint1__);
+			m_ConnectionPoint = (IConnectionPoint) __unusedIConnectionPoint1__;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_Changed(_IZoomObjectEvents_ChangedEventHandler value)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				// The connection point is looked up on the first subscription, and again after the
+				// last subscriber leaves.
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IZoomObjectEvents_SinkHelper h = new _IZoomObjectEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(h, out cookie);
+				// The cookie from Advise is kept so remove_Changed can pass it to Unadvise.
+				h.m_dwCookie = cookie;
+				h.m_ChangedDelegate = value;
+				m_aEventSinkHelpers.Add(h);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_Changed(_IZoomObjectEvents_ChangedEventHandler value)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				// A null list means there are no subscribers.
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
+						do
+						{
+							_IZoomObjectEvents_SinkHelper helper = (_IZoomObjectEvents_SinkHelper)m_aEventSinkHelpers[index];
+							// Only the first sink holding an equal delegate is removed. If none
+							// matches, nothing changes.
+							if ((helper.m_ChangedDelegate != null) && (helper.m_ChangedDelegate.Equals(value)))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								// count was read before RemoveAt, so count <= 1 means the list is
+								// now empty. The connection point is then released and cleared, so
+								// the next add call runs Init again.
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index++;
+						} while (index < count);
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_NewZoom(_IZoomObjectEvents_NewZoomEventHandler value)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				// The connection point is looked up on the first subscription, and again after the
+				// last subscriber leaves.
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IZoomObjectEvents_SinkHelper h = new _IZoomObjectEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(h, out cookie);
+				// The cookie from Advise is kept so remove_NewZoom can pass it to Unadvise.
+				h.m_dwCookie = cookie;
+				h.m_NewZoomDelegate = value;
+				m_aEventSinkHelpers.Add(h);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_NewZoom(_IZoomObjectEvents_NewZoomEventHandler value)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				// A null list means there are no subscribers.
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
+						do
+						{
+							_IZoomObjectEvents_SinkHelper helper = (_IZoomObjectEvents_SinkHelper)m_aEventSinkHelpers[index];
+							// Only the first sink holding an equal delegate is removed. If none
+							// matches, nothing changes.
+							if ((helper.m_NewZoomDelegate != null) && (helper.m_NewZoomDelegate.Equals(value)))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								// count was read before RemoveAt, so count <= 1 means the list is
+								// now empty. The connection point is then released and cleared, so
+								// the next add call runs Init again.
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index++;
+						} while (index < count);
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void add_NewTempZoom(_IZoomObjectEvents_NewTempZoomEventHandler value)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				// The connection point is looked up on the first subscription, and again after the
+				// last subscriber leaves.
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+				_IZoomObjectEvents_SinkHelper h = new _IZoomObjectEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(h, out cookie);
+				// The cookie from Advise is kept so remove_NewTempZoom can pass it to Unadvise.
+				h.m_dwCookie = cookie;
+				h.m_NewTempZoomDelegate = value;
+				m_aEventSinkHelpers.Add(h);
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public void remove_NewTempZoom(_IZoomObjectEvents_NewTempZoomEventHandler value)
+		{
+			Monitor.Enter(this);
+			try
+			{
+				// A null list means there are no subscribers.
+				if (m_aEventSinkHelpers != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					int index = 0;
+					if (0 < count)
+						do
+						{
+							_IZoomObjectEvents_SinkHelper helper = (_IZoomObjectEvents_SinkHelper)m_aEventSinkHelpers[index];
+							// Only the first sink holding an equal delegate is removed. If none
+							// matches, nothing changes.
+							if ((helper.m_NewTempZoomDelegate != null) && (helper.m_NewTempZoomDelegate.Equals(value)))
+							{
+								m_aEventSinkHelpers.RemoveAt(index);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								// count was read before RemoveAt, so count <= 1 means the list is
+								// now empty. The connection point is then released and cleared, so
+								// the next add call runs Init again.
+								if (count <= 1)
+								{
+									Marshal.ReleaseComObject(m_ConnectionPoint);
+									m_ConnectionPoint = null;
+									m_aEventSinkHelpers = null;
+								}
+								break;
+							}
+							index++;
+						} while (index < count);
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
+		public _IZoomObjectEvents_EventProvider(object TypedObjectToAdvise)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer) TypedObjectToAdvise;
+		}
+
+		public void Dispose()
+		{
+			this.Finalize();
+			GC.SuppressFinalize(this);
+		}
+
+		event _IZoomObjectEvents_ChangedEventHandler _IZoomObjectEvents_Event.Changed
+		{
+			add { add_Changed(value); }
+			remove { remove_Changed(value); }
+		}
+
+		event _IZoomObjectEvents_NewZoomEventHandler _IZoomObjectEvents_Event.NewZoom
+		{
+			add { add_NewZoom(value); }
+			remove { remove_NewZoom(value); }
+		}
+
+		event _IZoomObjectEvents_NewTempZoomEventHandler _IZoomObjectEvents_Event.NewTempZoom
+		{
+			add { add_NewTempZoom(value); }
+			remove { remove_NewTempZoom(value); }
+		}
+
+		public void Finalize()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				// Every sink still advised is unadvised before the connection point is released.
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						_IZoomObjectEvents_SinkHelper helper = (_IZoomObjectEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+	}
+}
