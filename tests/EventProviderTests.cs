@@ -23,9 +23,11 @@ namespace Tests
         {
             typeof(galmeFen.DataSourceHelper).Assembly,
             typeof(ixriLix._IReportingEvents_Event).Assembly,
+            typeof(LDSDisplayLib.LDSDisplay).Assembly,
             typeof(LIFEFREQVIEWLib.SignalViewer).Assembly,
             typeof(ComSignal.CCoSignal).Assembly,
             typeof(BradaRio.MisadexCdServ).Assembly,
+            typeof(TalleFen.DLayout).Assembly,
             typeof(FreqViewTwo::LIFEFREQVIEWLib.SignalViewer).Assembly,
             typeof(ExportFormatsLib.ProgressIndicator).Assembly,
             typeof(pelmeVio.UserVariableDataSource).Assembly,

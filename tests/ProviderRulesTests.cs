@@ -64,5 +64,16 @@ namespace Tests
             Assert.Equal(0, other.SinkCount(typeof(LIFEFREQVIEWLib._ILifeDisplayEvents)));
             Assert.Equal(0, other.SinkCount(typeof(_IReportingEvents)));
         }
+
+        [Fact]
+        public void ValueSetThroughARefParameterReachesTheComponent()
+        {
+            var display = new ComComponent(typeof(LDSDisplayLib.LDSDisplayClass));
+            display.Events<LDSDisplayLib._IAdvancedContainerEvents_Event>().DoContextMenu += (ref bool pbNeeded) => pbNeeded = true;
+            display.Events<LDSDisplayLib._ILDSDisplayEvents_Event>().ControlNameChanged += (ref string name) => name += " (renamed)";
+
+            Assert.Equal(true, display.Raise("DoContextMenu", false)[0]);
+            Assert.Equal("Display 1 (renamed)", display.Raise("ControlNameChanged", "Display 1")[0]);
+        }
     }
 }

@@ -13,6 +13,19 @@ namespace LDSDisplayLib
     }
 
     /// <summary>
+    /// The code gives no IID for this interface, so it is declared without ComImport and Guid;
+    /// LDSDisplayClass declares no member for it beyond those of ILDSDisplay, IPlayBack and IReplay.
+    /// </summary>
+    public interface IAdvancedContainer
+    {
+    }
+
+    [ComImport, Guid("B9B99C53-CC1B-4FC5-B843-0967C0A7A248"), CoClass(typeof(LDSDisplayClass))]
+    public interface LDSDisplay : ILDSDisplay, _ILDSDisplayEvents_Event
+    {
+    }
+
+    /// <summary>
     /// The ComSourceInterfaces string lists each event interface by full name, separated by a null
     /// character and closed by a double null; adding or renaming an event interface means editing
     /// this list in the same format, or its events stop reaching managed handlers.
@@ -90,6 +103,13 @@ namespace LDSDisplayLib
         public virtual extern void Start([In] int lReplaySpeed);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Stop();
+        public virtual extern event _ILDSDisplayEvents_ControlNameChangedEventHandler ControlNameChanged;
+        public virtual extern event _IAdvancedContainerEvents_DeleteMeEventHandler DeleteMe;
+        public virtual extern event _IAdvancedContainerEvents_DoContextMenuEventHandler DoContextMenu;
+        public virtual extern event _IAdvancedContainerEvents_SearchRequestedEventHandler SearchRequested;
+        public virtual extern event _IAdvancedContainerEvents_DoCursorTableEventHandler DoCursorTable;
+        public virtual extern event _IAdvancedContainerEvents_DoDisplaySetupEventHandler DoDisplaySetup;
+        public virtual extern event _IPlayBackEvents_CursorPositionChangedEventHandler CursorPositionChanged;
     }
 
     [ComImport, Guid("999FCA8A-0015-40E4-B353-47BE1C8D4C9D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
@@ -130,6 +150,16 @@ namespace LDSDisplayLib
     [ComVisible(false)]
     public delegate void _IAdvancedContainerEvents_SearchRequestedEventHandler();
 
+    [ComEventInterface(typeof(_IAdvancedContainerEvents), typeof(_IAdvancedContainerEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IAdvancedContainerEvents_Event
+    {
+        event _IAdvancedContainerEvents_DeleteMeEventHandler DeleteMe;
+        event _IAdvancedContainerEvents_DoContextMenuEventHandler DoContextMenu;
+        event _IAdvancedContainerEvents_SearchRequestedEventHandler SearchRequested;
+        event _IAdvancedContainerEvents_DoCursorTableEventHandler DoCursorTable;
+        event _IAdvancedContainerEvents_DoDisplaySetupEventHandler DoDisplaySetup;
+    }
+
     [ComImport, Guid("3E8B5B76-17AF-40DB-A1C2-AAB4750D6D6A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
     public interface _ILDSDisplayEvents
     {
@@ -144,6 +174,12 @@ namespace LDSDisplayLib
     [ComVisible(false)]
     public delegate void _ILDSDisplayEvents_ControlNameChangedEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string NewControlName);
 
+    [ComEventInterface(typeof(_ILDSDisplayEvents), typeof(_ILDSDisplayEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _ILDSDisplayEvents_Event
+    {
+        event _ILDSDisplayEvents_ControlNameChangedEventHandler ControlNameChanged;
+    }
+
     [ComImport, TypeLibType((short) 0x1000), Guid("999FCA8A-000F-40E4-B353-47BE1C8D4C9D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IPlayBackEvents
     {
@@ -153,4 +189,23 @@ namespace LDSDisplayLib
 
     [ComVisible(false)]
     public delegate void _IPlayBackEvents_CursorPositionChangedEventHandler([In] int lCursor, [In] double dTime);
+
+    [ComEventInterface(typeof(_IPlayBackEvents), typeof(_IPlayBackEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IPlayBackEvents_Event
+    {
+        event _IPlayBackEvents_CursorPositionChangedEventHandler CursorPositionChanged;
+    }
+
+    /// <summary>
+    /// A dispinterface without methods; the code gives no IID for it, so it is declared without
+    /// ComImport and Guid.
+    /// </summary>
+    public interface _IReplayEvents
+    {
+    }
+
+    [ComEventInterface(typeof(_IReplayEvents), typeof(_IReplayEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IReplayEvents_Event
+    {
+    }
 }

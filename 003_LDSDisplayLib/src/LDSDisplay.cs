@@ -21,6 +21,49 @@ namespace LDSDisplayLib
         }
     }
 
+    internal sealed class _IReplayEvents_EventProvider : _IReplayEvents_Event, IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        public _IReplayEvents_EventProvider(object TypedObjectToAdvise)
+        {
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) TypedObjectToAdvise;
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        _IReplayEvents_SinkHelper helper = (_IReplayEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+
     /// <summary>
     /// FHidden keeps the helper out of type library browsers, and ClassInterfaceType.None exposes
     /// only the event interface it implements.
@@ -53,6 +96,122 @@ namespace LDSDisplayLib
         }
     }
 
+    internal sealed class _ILDSDisplayEvents_EventProvider : _ILDSDisplayEvents_Event, IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            // IID of _ILDSDisplayEvents (3E8B5B76-17AF-40DB-A1C2-AAB4750D6D6A).
+            Guid iid = new Guid(new byte[] { 0x76, 0x5b, 0x8b, 0x3e, 0xaf, 0x17, 0xdb, 0x40, 0xa1, 0xc2, 0xaa, 0xb4, 0x75, 0x0d, 0x6d, 0x6a });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void add_ControlNameChanged(_ILDSDisplayEvents_ControlNameChangedEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                _ILDSDisplayEvents_SinkHelper h = new _ILDSDisplayEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_ControlNameChangedDelegate = value;
+                this.m_aEventSinkHelpers.Add(h);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_ControlNameChanged(_ILDSDisplayEvents_ControlNameChangedEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do
+                        {
+                            _ILDSDisplayEvents_SinkHelper helper = (_ILDSDisplayEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((helper.m_ControlNameChangedDelegate != null) && (helper.m_ControlNameChangedDelegate.Equals(value)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public _ILDSDisplayEvents_EventProvider(object TypedObjectToAdvise)
+        {
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) TypedObjectToAdvise;
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        _ILDSDisplayEvents_SinkHelper helper = (_ILDSDisplayEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        event _ILDSDisplayEvents_ControlNameChangedEventHandler _ILDSDisplayEvents_Event.ControlNameChanged
+        {
+            add { this.add_ControlNameChanged(value); }
+            remove { this.remove_ControlNameChanged(value); }
+        }
+    }
+
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed class _IPlayBackEvents_SinkHelper : _IPlayBackEvents
     {
@@ -72,6 +231,122 @@ namespace LDSDisplayLib
         {
             this.m_dwCookie = 0;
             this.m_CursorPositionChangedDelegate = null;
+        }
+    }
+
+    internal sealed class _IPlayBackEvents_EventProvider : _IPlayBackEvents_Event, IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            // IID of _IPlayBackEvents (999FCA8A-000F-40E4-B353-47BE1C8D4C9D).
+            Guid iid = new Guid(new byte[] { 0x8a, 0xca, 0x9f, 0x99, 0x0f, 0x00, 0xe4, 0x40, 0xb3, 0x53, 0x47, 0xbe, 0x1c, 0x8d, 0x4c, 0x9d });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void add_CursorPositionChanged(_IPlayBackEvents_CursorPositionChangedEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                _IPlayBackEvents_SinkHelper h = new _IPlayBackEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_CursorPositionChangedDelegate = value;
+                this.m_aEventSinkHelpers.Add(h);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_CursorPositionChanged(_IPlayBackEvents_CursorPositionChangedEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do
+                        {
+                            _IPlayBackEvents_SinkHelper helper = (_IPlayBackEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((helper.m_CursorPositionChangedDelegate != null) && (helper.m_CursorPositionChangedDelegate.Equals(value)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public _IPlayBackEvents_EventProvider(object TypedObjectToAdvise)
+        {
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) TypedObjectToAdvise;
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        _IPlayBackEvents_SinkHelper helper = (_IPlayBackEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        event _IPlayBackEvents_CursorPositionChangedEventHandler _IPlayBackEvents_Event.CursorPositionChanged
+        {
+            add { this.add_CursorPositionChanged(value); }
+            remove { this.remove_CursorPositionChanged(value); }
         }
     }
 
@@ -143,6 +418,374 @@ namespace LDSDisplayLib
             this.m_SearchRequestedDelegate = null;
             this.m_DoCursorTableDelegate = null;
             this.m_DoDisplaySetupDelegate = null;
+        }
+    }
+
+    internal sealed class _IAdvancedContainerEvents_EventProvider : _IAdvancedContainerEvents_Event, IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            // IID of _IAdvancedContainerEvents (999FCA8A-0015-40E4-B353-47BE1C8D4C9D).
+            Guid iid = new Guid(new byte[] { 0x8a, 0xca, 0x9f, 0x99, 0x15, 0x00, 0xe4, 0x40, 0xb3, 0x53, 0x47, 0xbe, 0x1c, 0x8d, 0x4c, 0x9d });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void add_DeleteMe(_IAdvancedContainerEvents_DeleteMeEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                _IAdvancedContainerEvents_SinkHelper h = new _IAdvancedContainerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_DeleteMeDelegate = value;
+                this.m_aEventSinkHelpers.Add(h);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_DeleteMe(_IAdvancedContainerEvents_DeleteMeEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do
+                        {
+                            _IAdvancedContainerEvents_SinkHelper helper = (_IAdvancedContainerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((helper.m_DeleteMeDelegate != null) && (helper.m_DeleteMeDelegate.Equals(value)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_DoContextMenu(_IAdvancedContainerEvents_DoContextMenuEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                _IAdvancedContainerEvents_SinkHelper h = new _IAdvancedContainerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_DoContextMenuDelegate = value;
+                this.m_aEventSinkHelpers.Add(h);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_DoContextMenu(_IAdvancedContainerEvents_DoContextMenuEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do
+                        {
+                            _IAdvancedContainerEvents_SinkHelper helper = (_IAdvancedContainerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((helper.m_DoContextMenuDelegate != null) && (helper.m_DoContextMenuDelegate.Equals(value)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_SearchRequested(_IAdvancedContainerEvents_SearchRequestedEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                _IAdvancedContainerEvents_SinkHelper h = new _IAdvancedContainerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_SearchRequestedDelegate = value;
+                this.m_aEventSinkHelpers.Add(h);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_SearchRequested(_IAdvancedContainerEvents_SearchRequestedEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do
+                        {
+                            _IAdvancedContainerEvents_SinkHelper helper = (_IAdvancedContainerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((helper.m_SearchRequestedDelegate != null) && (helper.m_SearchRequestedDelegate.Equals(value)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_DoCursorTable(_IAdvancedContainerEvents_DoCursorTableEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                _IAdvancedContainerEvents_SinkHelper h = new _IAdvancedContainerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_DoCursorTableDelegate = value;
+                this.m_aEventSinkHelpers.Add(h);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_DoCursorTable(_IAdvancedContainerEvents_DoCursorTableEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do
+                        {
+                            _IAdvancedContainerEvents_SinkHelper helper = (_IAdvancedContainerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((helper.m_DoCursorTableDelegate != null) && (helper.m_DoCursorTableDelegate.Equals(value)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void add_DoDisplaySetup(_IAdvancedContainerEvents_DoDisplaySetupEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                _IAdvancedContainerEvents_SinkHelper h = new _IAdvancedContainerEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(h, out cookie);
+                h.m_dwCookie = cookie;
+                h.m_DoDisplaySetupDelegate = value;
+                this.m_aEventSinkHelpers.Add(h);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public void remove_DoDisplaySetup(_IAdvancedContainerEvents_DoDisplaySetupEventHandler value)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if (0 < count)
+                        do
+                        {
+                            _IAdvancedContainerEvents_SinkHelper helper = (_IAdvancedContainerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((helper.m_DoDisplaySetupDelegate != null) && (helper.m_DoDisplaySetupDelegate.Equals(value)))
+                            {
+                                this.m_aEventSinkHelpers.RemoveAt(index);
+                                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                if (count <= 1)
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    this.m_ConnectionPoint = null;
+                                    this.m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                            index++;
+                        } while (index < count);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        public _IAdvancedContainerEvents_EventProvider(object TypedObjectToAdvise)
+        {
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) TypedObjectToAdvise;
+        }
+
+        public void Dispose()
+        {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        _IAdvancedContainerEvents_SinkHelper helper = (_IAdvancedContainerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        event _IAdvancedContainerEvents_DeleteMeEventHandler _IAdvancedContainerEvents_Event.DeleteMe
+        {
+            add { this.add_DeleteMe(value); }
+            remove { this.remove_DeleteMe(value); }
+        }
+
+        event _IAdvancedContainerEvents_DoContextMenuEventHandler _IAdvancedContainerEvents_Event.DoContextMenu
+        {
+            add { this.add_DoContextMenu(value); }
+            remove { this.remove_DoContextMenu(value); }
+        }
+
+        event _IAdvancedContainerEvents_SearchRequestedEventHandler _IAdvancedContainerEvents_Event.SearchRequested
+        {
+            add { this.add_SearchRequested(value); }
+            remove { this.remove_SearchRequested(value); }
+        }
+
+        event _IAdvancedContainerEvents_DoCursorTableEventHandler _IAdvancedContainerEvents_Event.DoCursorTable
+        {
+            add { this.add_DoCursorTable(value); }
+            remove { this.remove_DoCursorTable(value); }
+        }
+
+        event _IAdvancedContainerEvents_DoDisplaySetupEventHandler _IAdvancedContainerEvents_Event.DoDisplaySetup
+        {
+            add { this.add_DoDisplaySetup(value); }
+            remove { this.remove_DoDisplaySetup(value); }
         }
     }
 
