@@ -90,6 +90,29 @@ namespace Tests
             Assert.Equal(0, component.SinkCount(source));
         }
 
+        [Fact]
+        public void PageEventChangesMatchTheEventGroupMask()
+        {
+            ComComponent page = Component(typeof(TalleFen.DLayout).Assembly, typeof(TalleFen._IDPagePropEvents));
+            var eventChanges = new List<TalleFen.EventChangedMask>();
+            page.Events<TalleFen._IDPagePropEvents_Event>().Changed += (origin, source, changed, param1, param2, mask) =>
+            {
+                if ((mask & TalleFen.EventChangedMask.PageChangeMask_Event) != 0)
+                    eventChanges.Add(mask);
+            };
+
+            var masks = new[]
+            {
+                TalleFen.EventChangedMask.PageChangeMask_Event_Show,
+                TalleFen.EventChangedMask.PageChangeMask_Event_Height,
+                TalleFen.EventChangedMask.PageChangeMask_XAnno_Mode,
+                TalleFen.EventChangedMask.PageChangeMask_Separator_Show,
+            };
+            foreach (TalleFen.EventChangedMask mask in masks)
+                page.Raise("Changed", null, default(TalleFen.LayoutEventSourceType), default(TalleFen.LayoutEventChangedType), null, null, mask);
+            Assert.Equal(masks.Take(2), eventChanges);
+        }
+
         /// <summary>The component of the coclass that sources the interface, or one built from the interface itself.</summary>
         internal static ComComponent Component(Assembly part, Type source)
         {

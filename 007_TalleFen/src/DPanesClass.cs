@@ -33,7 +33,7 @@ namespace TalleFen
         /// Struct marshalling; a plain array would not match the native signature.
         /// </summary>
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetPaneHeights([MarshalAs(UnmanagedType.Struct), In] ref object pSizeArray);
+        public virtual extern void SetPaneHeights([MarshalAs(UnmanagedType.Struct)] ref object pSizeArray);
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void InitPanes();
     }

@@ -5,9 +5,8 @@ namespace TalleFen
 	/// <summary>
 	/// Layout, page, pane and trace masks share this one enum and reuse the same bits, so a value
 	/// only means something together with the kind of object that raised the event. Group masks are
-	/// the OR of their members, for example PageChangeMask_YAnno 7 is 1|2|4. PageChangeMask_Event
-	/// is 288, which is 256|32, not Show 64 | Height 128 = 192. Test single bits with bitwise AND,
-	/// not by equality.
+	/// the OR of their members, for example PageChangeMask_YAnno 7 is 1|2|4 and PageChangeMask_Event
+	/// 192 is Show 64 | Height 128. Test single bits with bitwise AND, not by equality.
 	/// </summary>
 	public enum EventChangedMask
 	{
@@ -76,7 +75,7 @@ namespace TalleFen
 		PageChangeMask_XAnno_Mode = 32,
 		
 		/// <summary>Event attributes changed</summary>
-		PageChangeMask_Event = 288,
+		PageChangeMask_Event = 192,
 		
 		/// <summary>Show changed</summary>
 		PageChangeMask_Event_Show = 64,

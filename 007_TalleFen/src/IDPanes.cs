@@ -37,7 +37,7 @@ namespace TalleFen
         /// the new object.
         /// </summary>
         [DispId(7)]
-        void SetPaneHeights([In, MarshalAs(UnmanagedType.Struct)] ref object pSizeArray);
+        void SetPaneHeights([MarshalAs(UnmanagedType.Struct)] ref object pSizeArray);
 
         [DispId(8)]
         void InitPanes();
