@@ -13,7 +13,7 @@ namespace pelmeVio
     [Guid("9D9CC669-11AD-4C2D-BA1E-F589EA0CE429")]
     [ComImport()]
     [DefaultMember("Name")]
-    [ComSourceInterfaces("ComSignal._IDataSrcEvents, 005_ComSignal, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
+    [ComSourceInterfaces("ComSignal._IDataSrcEvents, ComSignal, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
     public class UserVariableDataSourceClass : UserVariableDataSource, _IDataSrcEvents_Event, ComSignal.IDataSrc
     {
         /// <summary>
