@@ -47,19 +47,19 @@ namespace pelmeVio
         /// The argument is passed through as received. With no handler set, the call returns
         /// without effect.
         /// </summary>
-        public void EntriesAdded(object a)
+        public void EntriesAdded(object Names)
         {
             if ((this.m_EntriesAddedDelegate != null))
             {
-                this.m_EntriesAddedDelegate(a);
+                this.m_EntriesAddedDelegate(Names);
             }
         }
 
-        public void EntriesRemoved(object a)
+        public void EntriesRemoved(object Names)
         {
             if ((this.m_EntriesRemovedDelegate != null))
             {
-                this.m_EntriesRemovedDelegate(a);
+                this.m_EntriesRemovedDelegate(Names);
             }
         }
 
@@ -116,11 +116,11 @@ namespace pelmeVio
         /// Both values reach the handler unchanged and in the same order: (1.5, 3.0) arrives as
         /// (1.5, 3.0).
         /// </summary>
-        public void DataAdded(double a, double b)
+        public void DataAdded(double StartTime, double EndTime)
         {
             if ((this.m_DataAddedDelegate != null))
             {
-                this.m_DataAddedDelegate(a, b);
+                this.m_DataAddedDelegate(StartTime, EndTime);
             }
         }
         
@@ -136,11 +136,11 @@ namespace pelmeVio
         /// The mask item type comes from ComSignal, while the pool-entry sink takes
         /// DataSourceInformationMaskItem instead.
         /// </summary>
-        public void InfoChanged(ComSignal.DataSrcInfoMaskItem a)
+        public void InfoChanged(ComSignal.DataSrcInfoMaskItem Mask)
         {
             if ((this.m_InfoChangedDelegate != null))
             {
-                this.m_InfoChangedDelegate(a);
+                this.m_InfoChangedDelegate(Mask);
             }
         }
 
@@ -186,11 +186,11 @@ namespace pelmeVio
             }
         }
         
-        public void EntryTypeChanged(PoolEntryType a)
+        public void EntryTypeChanged(PoolEntryType NewType)
         {
             if ((this.m_EntryTypeChangedDelegate != null))
             {
-                this.m_EntryTypeChangedDelegate(a);
+                this.m_EntryTypeChangedDelegate(NewType);
             }
         }
         
@@ -205,11 +205,11 @@ namespace pelmeVio
         /// <summary>
         /// The new name is forwarded exactly as received, including null or empty.
         /// </summary>
-        public void EntryRenamed(string a)
+        public void EntryRenamed(string NewName)
         {
             if ((this.m_EntryRenamedDelegate != null))
             {
-                this.m_EntryRenamedDelegate(a);
+                this.m_EntryRenamedDelegate(NewName);
             }
         }
         
@@ -221,19 +221,19 @@ namespace pelmeVio
             }
         }
         
-        public void DataSourceInfoChanged(DataSourceInformationMaskItem a)
+        public void DataSourceInfoChanged(DataSourceInformationMaskItem Mask)
         {
             if ((this.m_DataSourceInfoChangedDelegate != null))
             {
-                this.m_DataSourceInfoChangedDelegate(a);
+                this.m_DataSourceInfoChangedDelegate(Mask);
             }
         }
         
-        public void DataAdded(double a, double b)
+        public void DataAdded(double StartTime, double EndTime)
         {
             if ((this.m_DataAddedDelegate != null))
             {
-                this.m_DataAddedDelegate(a, b);
+                this.m_DataAddedDelegate(StartTime, EndTime);
             }
         }
         
