@@ -49,7 +49,7 @@ namespace pelmeVio
         /// </summary>
         public void EntriesAdded(object Names)
         {
-            if ((this.m_EntriesAddedDelegate != null))
+            if (this.m_EntriesAddedDelegate != null)
             {
                 this.m_EntriesAddedDelegate(Names);
             }
@@ -57,7 +57,7 @@ namespace pelmeVio
 
         public void EntriesRemoved(object Names)
         {
-            if ((this.m_EntriesRemovedDelegate != null))
+            if (this.m_EntriesRemovedDelegate != null)
             {
                 this.m_EntriesRemovedDelegate(Names);
             }
@@ -106,7 +106,7 @@ namespace pelmeVio
 
         public void DataChanged()
         {
-            if ((this.m_DataChangedDelegate != null))
+            if (this.m_DataChangedDelegate != null)
             {
                 this.m_DataChangedDelegate();
             }
@@ -118,7 +118,7 @@ namespace pelmeVio
         /// </summary>
         public void DataAdded(double StartTime, double EndTime)
         {
-            if ((this.m_DataAddedDelegate != null))
+            if (this.m_DataAddedDelegate != null)
             {
                 this.m_DataAddedDelegate(StartTime, EndTime);
             }
@@ -126,7 +126,7 @@ namespace pelmeVio
         
         public void PropertiesChanged()
         {
-            if ((this.m_PropertiesChangedDelegate != null))
+            if (this.m_PropertiesChangedDelegate != null)
             {
                 this.m_PropertiesChangedDelegate();
             }
@@ -138,7 +138,7 @@ namespace pelmeVio
         /// </summary>
         public void InfoChanged(ComSignal.DataSrcInfoMaskItem Mask)
         {
-            if ((this.m_InfoChangedDelegate != null))
+            if (this.m_InfoChangedDelegate != null)
             {
                 this.m_InfoChangedDelegate(Mask);
             }
@@ -180,7 +180,7 @@ namespace pelmeVio
 
         public void DataSourceChanged()
         {
-            if ((this.m_DataSourceChangedDelegate != null))
+            if (this.m_DataSourceChangedDelegate != null)
             {
                 this.m_DataSourceChangedDelegate();
             }
@@ -188,7 +188,7 @@ namespace pelmeVio
         
         public void EntryTypeChanged(PoolEntryType NewType)
         {
-            if ((this.m_EntryTypeChangedDelegate != null))
+            if (this.m_EntryTypeChangedDelegate != null)
             {
                 this.m_EntryTypeChangedDelegate(NewType);
             }
@@ -196,7 +196,7 @@ namespace pelmeVio
         
         public void DataChanged()
         {
-            if ((this.m_DataChangedDelegate != null))
+            if (this.m_DataChangedDelegate != null)
             {
                 this.m_DataChangedDelegate();
             }
@@ -207,7 +207,7 @@ namespace pelmeVio
         /// </summary>
         public void EntryRenamed(string NewName)
         {
-            if ((this.m_EntryRenamedDelegate != null))
+            if (this.m_EntryRenamedDelegate != null)
             {
                 this.m_EntryRenamedDelegate(NewName);
             }
@@ -215,7 +215,7 @@ namespace pelmeVio
         
         public void PropertiesChanged()
         {
-            if ((this.m_PropertiesChangedDelegate != null))
+            if (this.m_PropertiesChangedDelegate != null)
             {
                 this.m_PropertiesChangedDelegate();
             }
@@ -223,7 +223,7 @@ namespace pelmeVio
         
         public void DataSourceInfoChanged(DataSourceInformationMaskItem Mask)
         {
-            if ((this.m_DataSourceInfoChangedDelegate != null))
+            if (this.m_DataSourceInfoChangedDelegate != null)
             {
                 this.m_DataSourceInfoChangedDelegate(Mask);
             }
@@ -231,7 +231,7 @@ namespace pelmeVio
         
         public void DataAdded(double StartTime, double EndTime)
         {
-            if ((this.m_DataAddedDelegate != null))
+            if (this.m_DataAddedDelegate != null)
             {
                 this.m_DataAddedDelegate(StartTime, EndTime);
             }
