@@ -16,7 +16,7 @@ namespace pelmeVio
             // IID of _IDataSrcEvents (9FA22482-6ECC-11D5-8EFA-005004ED952C).
             System.Guid tmpGUID = new System.Guid(new byte[] { 0x82, 0x24, 0xa2, 0x9f, 0xcc, 0x6e, 0xd5, 0x11, 0x8e, 0xfa, 0x00, 0x50, 0x04, 0xed, 0x95, 0x2c });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -16,7 +16,7 @@ namespace pelmeVio
             // IID of _IPoolEntriesEvents (9D640F21-6F34-4CD7-B6F3-92AB16D541A3).
             System.Guid tmpGUID = new System.Guid(new byte[] { 0x21, 0x0f, 0x64, 0x9d, 0x34, 0x6f, 0xd7, 0x4c, 0xb6, 0xf3, 0x92, 0xab, 0x16, 0xd5, 0x41, 0xa3 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
