@@ -3,7 +3,7 @@ namespace LDSDisplayLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("999FCA8A-0011-40E4-B353-47BE1C8D4C9D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("999FCA8A-0011-40E4-B353-47BE1C8D4C9D")]
     public interface IReplay
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -30,7 +30,7 @@ namespace LDSDisplayLib
     /// character and closed by a double null; adding or renaming an event interface means editing
     /// this list in the same format, or its events stop reaching managed handlers.
     /// </summary>
-    [ComImport, ComSourceInterfaces("LDSDisplayLib._ILDSDisplayEvents\0LDSDisplayLib._IAdvancedContainerEvents\0LDSDisplayLib._IPlayBackEvents\0LDSDisplayLib._IReplayEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType((short) 2), Guid("AA303D4D-808F-4EA3-9EA1-A7B30787891B")]
+    [ComImport, ComSourceInterfaces("LDSDisplayLib._ILDSDisplayEvents\0LDSDisplayLib._IAdvancedContainerEvents\0LDSDisplayLib._IPlayBackEvents\0LDSDisplayLib._IReplayEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("AA303D4D-808F-4EA3-9EA1-A7B30787891B")]
     public class LDSDisplayClass : ILDSDisplay, LDSDisplay, _ILDSDisplayEvents_Event, IPlayBack, IReplay, IAdvancedContainer, _IAdvancedContainerEvents_Event, _IPlayBackEvents_Event, _IReplayEvents_Event
     {
         /// <summary>
@@ -112,7 +112,7 @@ namespace LDSDisplayLib
         public virtual extern event _IPlayBackEvents_CursorPositionChangedEventHandler CursorPositionChanged;
     }
 
-    [ComImport, Guid("999FCA8A-0015-40E4-B353-47BE1C8D4C9D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("999FCA8A-0015-40E4-B353-47BE1C8D4C9D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IAdvancedContainerEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -160,7 +160,7 @@ namespace LDSDisplayLib
         event _IAdvancedContainerEvents_DoDisplaySetupEventHandler DoDisplaySetup;
     }
 
-    [ComImport, Guid("3E8B5B76-17AF-40DB-A1C2-AAB4750D6D6A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("3E8B5B76-17AF-40DB-A1C2-AAB4750D6D6A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ILDSDisplayEvents
     {
         /// <summary>
@@ -180,7 +180,7 @@ namespace LDSDisplayLib
         event _ILDSDisplayEvents_ControlNameChangedEventHandler ControlNameChanged;
     }
 
-    [ComImport, TypeLibType((short) 0x1000), Guid("999FCA8A-000F-40E4-B353-47BE1C8D4C9D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("999FCA8A-000F-40E4-B353-47BE1C8D4C9D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IPlayBackEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

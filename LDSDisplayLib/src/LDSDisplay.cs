@@ -819,7 +819,7 @@ namespace LDSDisplayLib
     /// so keep the members in this order and keep their DispIds; leave the gaps in the DispId
     /// numbers as they are.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("B9B99C53-CC1B-4FC5-B843-0967C0A7A248")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B9B99C53-CC1B-4FC5-B843-0967C0A7A248")]
     [ComImport]
     public interface ILDSDisplay
     {
@@ -942,7 +942,7 @@ namespace LDSDisplayLib
             [In] double dLocation);
     }
 
-    [TypeLibType((short) 0x1040), ComImport, Guid("999FCA8A-000E-40E4-B353-47BE1C8D4C9D")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("999FCA8A-000E-40E4-B353-47BE1C8D4C9D")]
     public interface IPlayBack
     {
         [TypeLibFunc((short) 0x40),
