@@ -90,10 +90,10 @@ namespace LDSDisplayLib
         public virtual extern double get_AmplitudeFromLocation([In, MarshalAs(UnmanagedType.Interface)] TalleFen.DTrace itfTrace, [In] double dLocation);
         /// <summary>
         /// SetCursor carries no DispId, so it is bound through the class interface alone;
-        /// TypeLibFunc 0x40 keeps the flag from the type library and does not change how the call
+        /// TypeLibFunc FHidden keeps the flag from the type library and does not change how the call
         /// is made.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void SetCursor([In] int lCursor, [In] double dTime);
         /// <summary>
         /// Start and Stop also serve IReplay, whose DispIds are 1 and 2; the class declares them

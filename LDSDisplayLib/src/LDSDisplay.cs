@@ -945,7 +945,7 @@ namespace LDSDisplayLib
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("999FCA8A-000E-40E4-B353-47BE1C8D4C9D")]
     public interface IPlayBack
     {
-        [TypeLibFunc((short) 0x40),
+        [TypeLibFunc(TypeLibFuncFlags.FHidden),
             DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         void SetCursor([In] int lCursor, [In] double dTime);
     }
