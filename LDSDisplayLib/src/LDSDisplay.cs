@@ -108,7 +108,7 @@ namespace LDSDisplayLib
             // IID of _ILDSDisplayEvents (3E8B5B76-17AF-40DB-A1C2-AAB4750D6D6A).
             Guid iid = new Guid(new byte[] { 0x76, 0x5b, 0x8b, 0x3e, 0xaf, 0x17, 0xdb, 0x40, 0xa1, 0xc2, 0xaa, 0xb4, 0x75, 0x0d, 0x6d, 0x6a });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -246,7 +246,7 @@ namespace LDSDisplayLib
             // IID of _IPlayBackEvents (999FCA8A-000F-40E4-B353-47BE1C8D4C9D).
             Guid iid = new Guid(new byte[] { 0x8a, 0xca, 0x9f, 0x99, 0x0f, 0x00, 0xe4, 0x40, 0xb3, 0x53, 0x47, 0xbe, 0x1c, 0x8d, 0x4c, 0x9d });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -433,7 +433,7 @@ namespace LDSDisplayLib
             // IID of _IAdvancedContainerEvents (999FCA8A-0015-40E4-B353-47BE1C8D4C9D).
             Guid iid = new Guid(new byte[] { 0x8a, 0xca, 0x9f, 0x99, 0x15, 0x00, 0xe4, 0x40, 0xb3, 0x53, 0x47, 0xbe, 0x1c, 0x8d, 0x4c, 0x9d });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
