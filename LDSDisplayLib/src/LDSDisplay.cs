@@ -375,14 +375,14 @@ namespace LDSDisplayLib
         }
 
         /// <summary>
-        /// A handler sets handled to true to report that it dealt with the request, and the ref
+        /// A handler sets pbNeeded to say whether the control should show its own menu, and the ref
         /// parameter carries that value back to the component.
         /// </summary>
-        public void DoContextMenu(ref bool handled)
+        public void DoContextMenu(ref bool pbNeeded)
         {
             if (this.m_DoContextMenuDelegate != null)
             {
-                this.m_DoContextMenuDelegate(ref handled);
+                this.m_DoContextMenuDelegate(ref pbNeeded);
             }
         }
 
@@ -394,19 +394,19 @@ namespace LDSDisplayLib
             }
         }
 
-        public void DoCursorTable(ref bool handled, CursorTableFlags flags)
+        public void DoCursorTable(ref bool pbNeeded, CursorTableFlags flags)
         {
             if (this.m_DoCursorTableDelegate != null)
             {
-                this.m_DoCursorTableDelegate(ref handled, flags);
+                this.m_DoCursorTableDelegate(ref pbNeeded, flags);
             }
         }
 
-        public void DoDisplaySetup(ref bool handled, DisplaySetupFlags flags)
+        public void DoDisplaySetup(ref bool pbNeeded, DisplaySetupFlags flags)
         {
             if (this.m_DoDisplaySetupDelegate != null)
             {
-                this.m_DoDisplaySetupDelegate(ref handled, flags);
+                this.m_DoDisplaySetupDelegate(ref pbNeeded, flags);
             }
         }
 
