@@ -7,10 +7,10 @@ namespace TalleFen
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x1040 marks a dispatchable interface; calls are routed by DispId, so a DispId
+    /// TypeLibType FDual | FDispatchable marks a dispatchable interface; calls are routed by DispId, so a DispId
     /// must match the component's type library even where the numbers have gaps.
     /// </summary>
-    [ComImport, Guid("999FCA8A-106E-40E4-B353-47BE1C8D4C9D"), TypeLibType(0x1040)]
+    [ComImport, Guid("999FCA8A-106E-40E4-B353-47BE1C8D4C9D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISlopeCursor
     {
         [DispId(1)]
@@ -27,7 +27,7 @@ namespace TalleFen
         void Load([In, MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
     }
 
-    [ComImport, Guid("999FCA8A-106B-40E4-B353-47BE1C8D4C9D"), TypeLibType(0x1040)]
+    [ComImport, Guid("999FCA8A-106B-40E4-B353-47BE1C8D4C9D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISlopeCursors : IEnumerable
     {
         /// <summary>
@@ -74,7 +74,7 @@ namespace TalleFen
         void Crossing([In, MarshalAs(UnmanagedType.Interface)] SlopeCursor pCursor1, [In, MarshalAs(UnmanagedType.Interface)] SlopeCursor pCursor2, out double pdX, out double pdY);
     }
 
-    [ComImport, Guid("999FCA8A-100A-40E4-B353-47BE1C8D4C9D"), TypeLibType(0x1040)]
+    [ComImport, Guid("999FCA8A-100A-40E4-B353-47BE1C8D4C9D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITimeController
     {
         [DispId(4)]
@@ -87,7 +87,7 @@ namespace TalleFen
         void Load([In, MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
     }
 
-    [ComImport, Guid("999FCA8A-1080-40E4-B353-47BE1C8D4C9D"), TypeLibType(0x1040)]
+    [ComImport, Guid("999FCA8A-1080-40E4-B353-47BE1C8D4C9D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITraceMarker
     {
         [DispId(7)]
@@ -96,7 +96,7 @@ namespace TalleFen
         void Load([In, MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
     }
 
-    [ComImport, Guid("999FCA8A-1077-40E4-B353-47BE1C8D4C9D"), TypeLibType(0x1040)]
+    [ComImport, Guid("999FCA8A-1077-40E4-B353-47BE1C8D4C9D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITraceMarkers : IEnumerable
     {
         /// <summary>
@@ -125,14 +125,14 @@ namespace TalleFen
         void Load([In, MarshalAs(UnmanagedType.IUnknown)] object iUnkParent);
     }
 
-    [ComImport, Guid("999FCA8A-1051-40E4-B353-47BE1C8D4C9D"), TypeLibType(0x1040)]
+    [ComImport, Guid("999FCA8A-1051-40E4-B353-47BE1C8D4C9D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IYAnnoDraw
     {
         [DispId(1)]
         void GetHeight(out int iHeight);
     }
 
-    [ComImport, Guid("999FCA8A-102D-40E4-B353-47BE1C8D4C9D"), TypeLibType(0x1040)]
+    [ComImport, Guid("999FCA8A-102D-40E4-B353-47BE1C8D4C9D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IZoomObject
     {
         /// <summary>

@@ -2,7 +2,7 @@ namespace TalleFen
 {
     // Summary:
     //     The interface IDCursor supports dual interface access.
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)0x1040)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("999FCA8A-1002-40E4-B353-47BE1C8D4C9D")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IDCursor

@@ -6,7 +6,7 @@ namespace TalleFen
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("999FCA8A-1054-40E4-B353-47BE1C8D4C9D")]
     [ComImport()]
     public interface ILiveView : TalleFen.IDView

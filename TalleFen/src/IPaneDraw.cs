@@ -9,7 +9,7 @@ namespace TalleFen
     /// <summary>
     /// Dual, dispatchable pane interface whose height comes back through an out parameter.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("999FCA8A-1042-40E4-B353-47BE1C8D4C9D")]
     [ComImport()]
     public interface IPaneDraw

@@ -7,7 +7,7 @@ namespace TalleFen
     
 
     // Provides access to members of the IPlaybackCursor interface.
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("999FCA8A-1060-40E4-B353-47BE1C8D4C9D")]
     [ComImport()]
     public interface IPlaybackCursor

@@ -9,7 +9,7 @@ namespace TalleFen
     /// <summary>
     /// Dual interface bound by declaration order, so the member order must stay as declared.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("999FCA8A-1045-40E4-B353-47BE1C8D4C9D")]
     [ComImport()]
     public interface IResizeContainer

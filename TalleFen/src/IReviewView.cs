@@ -6,11 +6,11 @@ namespace TalleFen
 
     /// <summary>
     /// The declaration order of members fixes the vtable slots the native object is called through,
-    /// so members must not be reordered, inserted or removed. Flags 0x1040 mark the interface as
+    /// so members must not be reordered, inserted or removed. Flags FDual | FDispatchable mark the interface as
     /// dual and dispatchable, so late-bound callers reach the same members through the DispId
     /// values.
     /// </summary>
-    [ComImport, Guid("999FCA8A-1057-40E4-B353-47BE1C8D4C9D"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("999FCA8A-1057-40E4-B353-47BE1C8D4C9D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IReviewView : IDView
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace TalleFen
     /// Wrapper class for the original CoClass:
     /// TalleFen.LiveViewClass
     /// </summary>
-    [TypeLibType(1026)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FAggregatable)]
     [Guid("999FCA8A-1056-40E4-B353-47BE1C8D4C9D")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]

@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 namespace TalleFen
 {
 	/// <summary>
-	/// 4160 is FDispatchable (4096) plus FDual (64). The interface is dual, so it can be called
+	/// The interface is dual, so it can be called
 	/// through its vtable or through IDispatch by DispId.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("823427F0-2A9C-11D5-8E80-00902753D1A5")]
 	[ComImport]
 	public interface ReviewView

@@ -11,7 +11,7 @@ namespace TalleFen
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("999FCA8A-1059-40E4-B353-47BE1C8D4C9D")]
-	[TypeLibType(1026)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FAggregatable)]
 	[ComImport]
 	public class ReviewViewClass : ReviewView, IReviewView
 	{

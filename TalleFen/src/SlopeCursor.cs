@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 namespace TalleFen
 {
 	/// <summary>
-	/// This is a dual interface (4160 = 4096 + 64). Member order fixes the vtable slots, so keep
+	/// This is a dual interface. Member order fixes the vtable slots, so keep
 	/// it.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("823427F0-7AF3-11D5-8E80-00902753D1A5")]
 	[ComImport]
 	public interface SlopeCursor

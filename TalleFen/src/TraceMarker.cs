@@ -8,7 +8,7 @@ namespace TalleFen
 	/// number.
 	/// </summary>
 	[Guid("823427F0-2AE7-11D5-8E80-00902753D1A5")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface TraceMarker
 	{

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace TalleFen
 {
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("823427F0-2AE2-11D5-8E80-00902753D1A5")]
 	[ComImport]
 	public interface TraceMarkers : IEnumerable
