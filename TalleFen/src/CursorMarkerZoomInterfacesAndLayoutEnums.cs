@@ -35,7 +35,7 @@ namespace TalleFen
         /// an IEnumerator; the new modifier hides IEnumerable.GetEnumerator so this COM member is
         /// the one called.
         /// </summary>
-        [TypeLibFunc((short) 0x41), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(2)]
@@ -103,7 +103,7 @@ namespace TalleFen
         /// DispId -4 marks the COM enumerator member; the custom marshaler wraps the returned
         /// IEnumVARIANT as an IEnumerator so foreach works over the markers.
         /// </summary>
-        [TypeLibFunc((short) 0x41), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         /// <summary>

@@ -118,7 +118,7 @@ namespace TalleFen {
         [System.Runtime.InteropServices.DispId(-4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Custom" +
             "Marshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [System.Runtime.InteropServices.TypeLibFunc((System.Int16)65)]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         public virtual extern event _IHCursorsEvents_LocationChangedEventHandler LocationChanged;
         public virtual extern event _IHCursorsEvents_HCursorsChangedEventHandler HCursorsChanged;

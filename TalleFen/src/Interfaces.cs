@@ -35,7 +35,7 @@ namespace TalleFen
         /// IEnumerator, which lets foreach walk the cursors.
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc(((short) 0x41))]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         new System.Collections.IEnumerator GetEnumerator();
         /// <summary>
         /// The getter and setter share DispId 2 because they are the get and put halves of one

@@ -10,10 +10,10 @@ namespace TalleFen
 	public interface SlopeCursors : IEnumerable
 	{
 		/// <summary>
-		/// 65 is FRestricted (1) plus FHidden (64), and DispId -4 is DISPID_NEWENUM. This is the
+		/// DispId -4 is DISPID_NEWENUM. This is the
 		/// collection's enumerator, hidden from type-library browsers but used by foreach.
 		/// </summary>
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[DispId(-4)]
 		new IEnumerator GetEnumerator();
 

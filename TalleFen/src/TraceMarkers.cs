@@ -10,7 +10,7 @@ namespace TalleFen
 	public interface TraceMarkers : IEnumerable
 	{
 		[DispId(-4)]
-		[TypeLibFunc(65)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		new IEnumerator GetEnumerator();
 
 		[DispId(5)]
