@@ -8,7 +8,7 @@ namespace TalleFen
     public interface IDCursor
     {
         /// <summary>
-        /// Summary: Update takes no arguments and returns nothing, so it can act only on state this
+        /// Update takes no arguments and returns nothing, so it can act only on state this
         /// cursor already holds. The DispIds 3 to 5 belong to this interface alone and need not
         /// match those on HCursorsClass. Late-bound callers still rely on them staying fixed.
         /// </summary>
