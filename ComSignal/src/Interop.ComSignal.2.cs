@@ -4,7 +4,7 @@ namespace ComSignal
     /// Interface IProperty
     /// </summary>
     [System.Runtime.InteropServices.Guid("9FA22499-6ECC-11D5-8EFA-005004ED952C")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IProperty
     {
@@ -57,7 +57,7 @@ namespace ComSignal
     /// Interface ISignal
     /// </summary>
     [System.Runtime.InteropServices.Guid("9DBD356A-DCDF-4D06-B62E-1158D5A6BCDE")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface ISignal
     {
@@ -137,8 +137,8 @@ namespace ComSignal
     /// Interface _IDataSrcEvents
     /// </summary>
     [System.Runtime.InteropServices.Guid("9FA22482-6ECC-11D5-8EFA-005004ED952C")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport()]
     public interface _IDataSrcEvents
     {
@@ -218,8 +218,8 @@ namespace ComSignal
     /// Interface _ISignalEvents
     /// </summary>
     [System.Runtime.InteropServices.Guid("9F69647F-40CD-4A05-896D-12AE5F75036D")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport()]
     public interface _ISignalEvents
     {

@@ -496,7 +496,7 @@ namespace ComSignal {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("91C36781-B059-4E52-8BBD-94FEBDCB1A95")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(1026)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ComSignal._ISignalEvents\0ComSignal._IDataSrcEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class CCoSignalClass : ISignal, CCoSignal, _ISignalEvents_Event, IDataSrc, _IDataSrcEvents_Event {
@@ -623,7 +623,7 @@ namespace ComSignal {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("9FA22481-6ECC-11D5-8EFA-005004ED952C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Reflection.DefaultMemberAttribute("Name")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IDataSrc {
@@ -647,7 +647,7 @@ namespace ComSignal {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("9FA22469-6ECC-11D5-8EFA-005004ED952C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Reflection.DefaultMemberAttribute("StartTime")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IDataSweep {
@@ -676,7 +676,7 @@ namespace ComSignal {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("9FA22461-6ECC-11D5-8EFA-005004ED952C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IDataSweeps : System.Collections.IEnumerable {
         
@@ -725,7 +725,7 @@ namespace ComSignal {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("9FA22491-6ECC-11D5-8EFA-005004ED952C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IProperties : System.Collections.IEnumerable {
         
