@@ -33,9 +33,9 @@ namespace ComSignal {
             }
         }
         
-        public void DataAdded(double a, double b) {
+        public void DataAdded(double StartTime, double EndTime) {
             if ((this.m_DataAddedDelegate != null)) {
-                this.m_DataAddedDelegate(a, b);
+                this.m_DataAddedDelegate(StartTime, EndTime);
             }
         }
         
@@ -49,9 +49,9 @@ namespace ComSignal {
         /// The argument says which part of the source info changed and may hold more than one mask
         /// bit.
         /// </summary>
-        public void InfoChanged(DataSrcInfoMaskItem a) {
+        public void InfoChanged(DataSrcInfoMaskItem Mask) {
             if ((this.m_InfoChangedDelegate != null)) {
-                this.m_InfoChangedDelegate(a);
+                this.m_InfoChangedDelegate(Mask);
             }
         }
         
