@@ -28,19 +28,19 @@ namespace ComSignal {
         public void DataChanged() {
             // The COM source may raise this event when no handler is attached. Without the null
             // check the call would throw NullReferenceException back into the component.
-            if ((this.m_DataChangedDelegate != null)) {
+            if (this.m_DataChangedDelegate != null) {
                 this.m_DataChangedDelegate();
             }
         }
         
         public void DataAdded(double StartTime, double EndTime) {
-            if ((this.m_DataAddedDelegate != null)) {
+            if (this.m_DataAddedDelegate != null) {
                 this.m_DataAddedDelegate(StartTime, EndTime);
             }
         }
         
         public void PropertiesChanged() {
-            if ((this.m_PropertiesChangedDelegate != null)) {
+            if (this.m_PropertiesChangedDelegate != null) {
                 this.m_PropertiesChangedDelegate();
             }
         }
@@ -50,7 +50,7 @@ namespace ComSignal {
         /// bit.
         /// </summary>
         public void InfoChanged(DataSrcInfoMaskItem Mask) {
-            if ((this.m_InfoChangedDelegate != null)) {
+            if (this.m_InfoChangedDelegate != null) {
                 this.m_InfoChangedDelegate(Mask);
             }
         }
@@ -79,7 +79,7 @@ namespace ComSignal {
         public int m_dwCookie;
         
         public void DataUpdated() {
-            if ((this.m_DataUpdatedDelegate != null)) {
+            if (this.m_DataUpdatedDelegate != null) {
                 this.m_DataUpdatedDelegate();
             }
         }
@@ -89,7 +89,7 @@ namespace ComSignal {
         /// this.
         /// </summary>
         public void Destroy() {
-            if ((this.m_DestroyDelegate != null)) {
+            if (this.m_DestroyDelegate != null) {
                 this.m_DestroyDelegate();
             }
         }
