@@ -114,7 +114,7 @@ namespace ComSignal {
             // IID of _ISignalEvents (9F69647F-40CD-4A05-896D-12AE5F75036D).
             System.Guid tmpGUID = new System.Guid(new byte[] { 0x7f, 0x64, 0x69, 0x9f, 0xcd, 0x40, 0x05, 0x4a, 0x89, 0x6d, 0x12, 0xae, 0x5f, 0x75, 0x03, 0x6d });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -256,7 +256,7 @@ namespace ComSignal {
             // IID of _IDataSrcEvents (9FA22482-6ECC-11D5-8EFA-005004ED952C).
             System.Guid tmpGUID = new System.Guid(new byte[] { 0x82, 0x24, 0xa2, 0x9f, 0xcc, 0x6e, 0xd5, 0x11, 0x8e, 0xfa, 0x00, 0x50, 0x04, 0xed, 0x95, 0x2c });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
