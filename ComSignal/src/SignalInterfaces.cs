@@ -105,7 +105,7 @@ namespace ComSignal
     /// <summary>
     /// Enum TriggerSourceInfo
     /// </summary>
-    public enum @TriggerSourceInfo
+    public enum TriggerSourceInfo
     {
         
         TriggerSource_NoTrigger = 0,
