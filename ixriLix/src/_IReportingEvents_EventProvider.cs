@@ -8,13 +8,11 @@ namespace ixriLix
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint __unusedIConnectionPoint1__ = null;
-			System.Guid __unusedIReportingEvents__;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+			System.Guid iid = new System.Guid(new byte[] { 0xcf, 0x64, 0x96, 0x8a, 0xa1, 0x98, 0x23, 0x42, 0x90, 0x4, 0x1b, 0x9a, 0xad, 0x18, 0xa0, 0x7c });
 
-			__unusedIReportingEvents__ = new System.Guid(new byte[] { 0xcf, 0x64, 0x96, 0x8a, 0xa1, 0x98, 0x23, 0x42, 0x90, 0x4, 0x1b, 0x9a, 0xad, 0x18, 0xa0, 0x7c });
-
-			m_ConnectionPointContainer.FindConnectionPoint(ref __unusedIReportingEvents__, out __unusedIConnectionPoint1__);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) __unusedIConnectionPoint1__;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
