@@ -40,11 +40,11 @@ namespace ixriLix
         /// <summary>
         /// Receives the callback; with no handler set the notice is silently dropped.
         /// </summary>
-        public void Finished(bool a)
+        public void Finished(bool bAborted)
         {
             if (m_FinishedDelegate != null)
             {
-                m_FinishedDelegate(a);
+                m_FinishedDelegate(bAborted);
             }
         }
     }
