@@ -25,7 +25,7 @@ internal sealed partial class _IMisadexCdServEvents_EventProvider :
 				(byte)108,
 				(byte)214 });
 		m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-		m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) cp;
+		m_ConnectionPoint = cp;
 		
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
