@@ -137,12 +137,12 @@ namespace BradaRio {
     public sealed class _IMisadexCdServEvents_SinkHelper : _IMisadexCdServEvents {
         public int m_dwCookie;
         public _IMisadexCdServEvents_TransferEventHandler m_TransferDelegate;
-        public void Transfer(object a)
+        public void Transfer(object data)
         {
             // With no handler attached, the event is dropped, so calls that come in before
             // anything subscribes are lost silently.
             if (this.m_TransferDelegate != null) {
-                this.m_TransferDelegate(a);
+                this.m_TransferDelegate(data);
                 return;
             }
             return;
