@@ -143,9 +143,7 @@ namespace BradaRio {
             // anything subscribes are lost silently.
             if (this.m_TransferDelegate != null) {
                 this.m_TransferDelegate(data);
-                return;
             }
-            return;
         }
         internal _IMisadexCdServEvents_SinkHelper()
         {
