@@ -642,9 +642,7 @@ namespace ExportFormatsLib
             // only works after construction and needs a container that actually implements
             // IConnectionPointContainer.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            // The result is stored already cast to IConnectionPoint, so later sink registration
-            // can use it without checking the type again.
-            m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The sink list is created only here, so it is null until Init has run; code that adds
             // or removes sinks must run Init first.
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
