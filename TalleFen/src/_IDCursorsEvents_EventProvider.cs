@@ -14,14 +14,13 @@ namespace TalleFen
 
 		private void Init()
 		{
-			IConnectionPoint __unusedIConnectionPoint1__ = null;
-			Guid __unusedIDCursorsEvents__;
+			IConnectionPoint connectionPoint = null;
 
 			// 999FCA8A-1006-40E4-B353-47BE1C8D4C9D, the Guid of _IDCursorsEvents.
-			__unusedIDCursorsEvents__ = new Guid(new byte[] { 0x8a, 0xca, 0x9f, 0x99, 0x6, 0x10, 0xe4, 0x40, 0xb3, 0x53, 0x47, 0xbe, 0x1c, 0x8d, 0x4c, 0x9d });
+			Guid iid = new Guid(new byte[] { 0x8a, 0xca, 0x9f, 0x99, 0x6, 0x10, 0xe4, 0x40, 0xb3, 0x53, 0x47, 0xbe, 0x1c, 0x8d, 0x4c, 0x9d });
 
-			m_ConnectionPointContainer.FindConnectionPoint(ref __unusedIDCursorsEvents__, out __unusedIConnectionPoint1__);
-			m_ConnectionPoint = (IConnectionPoint) __unusedIConnectionPoint1__;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
