@@ -24,7 +24,7 @@ namespace TalleFen {
     /// _IDLayoutEvents COM ソース インターフェイス
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("999FCA8A-1031-40E4-B353-47BE1C8D4C9D")]
     public interface _IDLayoutEvents {
@@ -37,7 +37,7 @@ namespace TalleFen {
         /// position, so the six parameters must keep this order and these types. The
         /// _IDLayoutEvents_ChangedEventHandler delegate must keep the same list so a handler can be
         /// forwarded without conversion. The interface GUID is the ID of the connection point the
-        /// sink is advised on, and TypeLibType 4096 marks the interface as dispatchable. Changing
+        /// sink is advised on, and TypeLibType FDispatchable marks the interface as dispatchable. Changing
         /// either one breaks event hookup.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -61,7 +61,7 @@ namespace TalleFen {
     /// _IDLayoutPropEvents COM ソース インターフェイス
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("999FCA8A-100E-40E4-B353-47BE1C8D4C9D")]
     public interface _IDLayoutPropEvents {
@@ -94,7 +94,7 @@ namespace TalleFen {
     /// _IDPagePropEvents COM ソース インターフェイス
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("999FCA8A-1014-40E4-B353-47BE1C8D4C9D")]
     public interface _IDPagePropEvents {
@@ -128,7 +128,7 @@ namespace TalleFen {
     /// _IDPanePropEvents COM ソース インターフェイス
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("999FCA8A-101D-40E4-B353-47BE1C8D4C9D")]
     public interface _IDPanePropEvents {
@@ -161,7 +161,7 @@ namespace TalleFen {
     /// _IDTracePropEvents COM ソース インターフェイス
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("999FCA8A-1026-40E4-B353-47BE1C8D4C9D")]
     public interface _IDTracePropEvents {
