@@ -12,19 +12,19 @@ namespace TalleFen
         public _IDCursorEvents_ColorChangedEventHandler m_ColorChangedDelegate;
         public int m_dwCookie;
 
-        public void TimeChanged(double a, CDCursor b)
+        public void TimeChanged(double time, CDCursor pThis)
         {
             if (this.m_TimeChangedDelegate != null)
             {
-                this.m_TimeChangedDelegate(a, b);
+                this.m_TimeChangedDelegate(time, pThis);
             }
         }
 
-        public void ColorChanged(uint a, CDCursor b)
+        public void ColorChanged(uint Color, CDCursor pThis)
         {
             if (this.m_ColorChangedDelegate != null)
             {
-                this.m_ColorChangedDelegate(a, b);
+                this.m_ColorChangedDelegate(Color, pThis);
             }
         }
 

@@ -16,13 +16,13 @@ namespace TalleFen
         /// </summary>
         public int m_dwCookie;
 
-        public void Changed(object a, global::TalleFen.LayoutEventSourceType b, global::TalleFen.LayoutEventChangedType c, object d, object e, global::TalleFen.EventChangedMask f)
+        public void Changed(object iDispOrigin, global::TalleFen.LayoutEventSourceType source, global::TalleFen.LayoutEventChangedType Changed, object iDispParam1, object iDispParam2, global::TalleFen.EventChangedMask lParam3)
         {
             // With no delegate attached the callback is dropped without error, so the native side
             // never sees a failure.
             if (m_ChangedDelegate != null)
             {
-                m_ChangedDelegate(a, b, c, d, e, f);
+                m_ChangedDelegate(iDispOrigin, source, Changed, iDispParam1, iDispParam2, lParam3);
                 return;
             }
         }

@@ -11,13 +11,13 @@ namespace TalleFen
         public _IDPanePropEvents_ChangedEventHandler m_ChangedDelegate;
         public int m_dwCookie;
 
-        public void Changed(object a, LayoutEventSourceType b, LayoutEventChangedType c, object d, object e, EventChangedMask f)
+        public void Changed(object iDispOrigin, LayoutEventSourceType source, LayoutEventChangedType Changed, object iDispParam1, object iDispParam2, EventChangedMask lParam3)
         {
             // All six arguments pass through unchanged and in the same order; nothing happens
             // without a handler.
             if (this.m_ChangedDelegate != null)
             {
-                this.m_ChangedDelegate(a, b, c, d, e, f);
+                this.m_ChangedDelegate(iDispOrigin, source, Changed, iDispParam1, iDispParam2, lParam3);
             }
         }
 

@@ -16,13 +16,13 @@ namespace TalleFen
         /// </summary>
         public int m_dwCookie;
 
-        public void TimeChanged(double a)
+        public void TimeChanged(double time)
         {
             // With no handler registered the notification is dropped, so a call from the native
             // side never throws here.
             if (this.m_TimeChangedDelegate != null)
             {
-                this.m_TimeChangedDelegate(a);
+                this.m_TimeChangedDelegate(time);
             }
         }
 

@@ -11,13 +11,13 @@ namespace TalleFen
         public _ITraceMarkerEvents_ChangedEventHandler m_ChangedDelegate;
         public int m_dwCookie;
 
-        public void Changed(TraceMarker a)
+        public void Changed(TraceMarker pThis)
         {
             // The marker argument reaches the handler as received; without a handler the call does
             // nothing.
             if (this.m_ChangedDelegate != null)
             {
-                this.m_ChangedDelegate(a);
+                this.m_ChangedDelegate(pThis);
             }
         }
 
