@@ -15,16 +15,16 @@ namespace TalleFen
       public int m_dwCookie;
 
       /// <summary>
-      /// Argument order differs from the indexed variant: the bounds and slopes come first and the
+      /// Argument order differs from the indexed variant: the coordinates come first and the
       /// cursor comes last.
       /// </summary>
-      public void SlopeChanged(double fLeft, double fRight, double fLowerSlope, double fUpperSlope, SlopeCursor cursor)
+      public void SlopeChanged(double dx1, double dy1, double dx2, double dy2, SlopeCursor cursor)
       {
           // Local copy so the null check and the call use the same delegate.
           _ISlopeCursorEvents_SlopeChangedEventHandler slopeChangedDelegate = this.m_SlopeChangedDelegate;
           if (slopeChangedDelegate != null)
           {
-              slopeChangedDelegate.Invoke(fLeft, fRight, fLowerSlope, fUpperSlope, cursor);
+              slopeChangedDelegate.Invoke(dx1, dy1, dx2, dy2, cursor);
               return;
           }
       }

@@ -59,12 +59,12 @@ namespace TalleFen
         /// <summary>
         /// iIndex tells which slope cursor moved. The values are passed on unchanged and unchecked.
         /// </summary>
-        public void SlopeChanged(int iIndex, double fLeft, double fRight, double fLowerSlope, double fUpperSlope)
+        public void SlopeChanged(int iIndex, double dx1, double dy1, double dx2, double dy2)
         {
             _ISlopeCursorsEvents_SlopeChangedEventHandler slopeChangedDelegate = this.m_SlopeChangedDelegate;
             if (slopeChangedDelegate != null)
             {
-                slopeChangedDelegate.Invoke(iIndex, fLeft, fRight, fLowerSlope, fUpperSlope);
+                slopeChangedDelegate.Invoke(iIndex, dx1, dy1, dx2, dy2);
                 return;
             }
         }
