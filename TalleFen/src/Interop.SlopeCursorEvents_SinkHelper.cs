@@ -25,7 +25,6 @@ namespace TalleFen
           if (slopeChangedDelegate != null)
           {
               slopeChangedDelegate.Invoke(dx1, dy1, dx2, dy2, cursor);
-              return;
           }
       }
 
@@ -38,7 +37,6 @@ namespace TalleFen
           if (colorChangedDelegate != null)
           {
               colorChangedDelegate.Invoke(color, cursor);
-              return;
           }
       }
 

@@ -29,7 +29,6 @@ namespace TalleFen
           if (changedDelegate != null)
           {
               changedDelegate.Invoke(Sender, Source, ChangeType, Identifier, Value, ChangeStatus);
-              return;
           }
       }
 
@@ -65,7 +64,6 @@ namespace TalleFen
             if (slopeChangedDelegate != null)
             {
                 slopeChangedDelegate.Invoke(iIndex, dx1, dy1, dx2, dy2);
-                return;
             }
         }
 
@@ -75,7 +73,6 @@ namespace TalleFen
             if (cursorsChangedDelegate != null)
             {
                 cursorsChangedDelegate.Invoke();
-                return;
             }
         }
 
@@ -103,7 +100,6 @@ namespace TalleFen
             if (changedDelegate != null)
             {
                 changedDelegate.Invoke(Sender, Source, ChangeType, Identifier, Value, ChangeStatus);
-                return;
             }
         }
 
@@ -132,7 +128,6 @@ namespace TalleFen
             if (locationChangedDelegate != null)
             {
                 locationChangedDelegate.Invoke(iIndex, fLocation);
-                return;
             }
         }
 
@@ -142,7 +137,6 @@ namespace TalleFen
             if (cursorsChangedDelegate != null)
             {
                 cursorsChangedDelegate.Invoke();
-                return;
             }
         }
 

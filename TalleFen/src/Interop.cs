@@ -26,19 +26,19 @@ namespace TalleFen {
         public void Changed() {
             // Every handler is optional. When no delegate is assigned the event is dropped without
             // error, so the COM source never sees a failure for an unhandled event.
-            if ((this.m_ChangedDelegate != null)) {
+            if (this.m_ChangedDelegate != null) {
                 this.m_ChangedDelegate();
             }
         }
 
         public void NewZoom(int zoom) {
-            if ((this.m_NewZoomDelegate != null)) {
+            if (this.m_NewZoomDelegate != null) {
                 this.m_NewZoomDelegate(zoom);
             }
         }
 
         public void NewTempZoom() {
-            if ((this.m_NewTempZoomDelegate != null)) {
+            if (this.m_NewTempZoomDelegate != null) {
                 this.m_NewTempZoomDelegate();
             }
         }
@@ -75,13 +75,13 @@ namespace TalleFen {
         /// whatever the source sends.
         /// </summary>
         public void LocationChanged(TraceMarker marker) {
-            if ((this.m_LocationChangedDelegate != null)) {
+            if (this.m_LocationChangedDelegate != null) {
                 this.m_LocationChangedDelegate(marker);
             }
         }
 
         public void TraceMarkersChanged() {
-            if ((this.m_TraceMarkersChangedDelegate != null)) {
+            if (this.m_TraceMarkersChangedDelegate != null) {
                 this.m_TraceMarkersChangedDelegate();
             }
         }
@@ -106,7 +106,7 @@ namespace TalleFen {
         public int m_dwCookie;
 
         public void Changed() {
-            if ((this.m_ChangedDelegate != null)) {
+            if (this.m_ChangedDelegate != null) {
                 this.m_ChangedDelegate();
             }
         }
@@ -138,13 +138,13 @@ namespace TalleFen {
         public int m_dwCookie;
 
         public void Added(CDCursor cursor) {
-            if ((this.m_AddedDelegate != null)) {
+            if (this.m_AddedDelegate != null) {
                 this.m_AddedDelegate(cursor);
             }
         }
 
         public void Deleted(CDCursor cursor) {
-            if ((this.m_DeletedDelegate != null)) {
+            if (this.m_DeletedDelegate != null) {
                 this.m_DeletedDelegate(cursor);
             }
         }
@@ -153,7 +153,7 @@ namespace TalleFen {
         /// The index and time are forwarded as received. Any range checking is left to the handler.
         /// </summary>
         public void TimeChanged(int cursorIndex, double time) {
-            if ((this.m_TimeChangedDelegate != null)) {
+            if (this.m_TimeChangedDelegate != null) {
                 this.m_TimeChangedDelegate(cursorIndex, time);
             }
         }
@@ -162,13 +162,13 @@ namespace TalleFen {
         /// The colour is a packed uint passed through untouched. No decoding happens here.
         /// </summary>
         public void ColorChanged(int cursorIndex, uint color) {
-            if ((this.m_ColorChangedDelegate != null)) {
+            if (this.m_ColorChangedDelegate != null) {
                 this.m_ColorChangedDelegate(cursorIndex, color);
             }
         }
 
         public void ActiveChanged(int cursorIndex) {
-            if ((this.m_ActiveChangedDelegate != null)) {
+            if (this.m_ActiveChangedDelegate != null) {
                 this.m_ActiveChangedDelegate(cursorIndex);
             }
         }
@@ -198,13 +198,13 @@ namespace TalleFen {
         public int m_dwCookie;
 
         public void LocationChanged(double location, HCursor cursor) {
-            if ((this.m_LocationChangedDelegate != null)) {
+            if (this.m_LocationChangedDelegate != null) {
                 this.m_LocationChangedDelegate(location, cursor);
             }
         }
 
         public void ColorChanged(uint color, HCursor cursor) {
-            if ((this.m_ColorChangedDelegate != null)) {
+            if (this.m_ColorChangedDelegate != null) {
                 this.m_ColorChangedDelegate(color, cursor);
             }
         }

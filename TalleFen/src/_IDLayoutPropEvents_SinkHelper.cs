@@ -23,7 +23,6 @@ namespace TalleFen
             if (m_ChangedDelegate != null)
             {
                 m_ChangedDelegate(iDispOrigin, source, Changed, iDispParam1, iDispParam2, lParam3);
-                return;
             }
         }
 
