@@ -12,7 +12,7 @@ namespace TalleFen
     {
         public _IDLayoutPropEvents_ChangedEventHandler m_ChangedDelegate;
         /// <summary>
-        /// Starts at zero; no shown code changes it.
+        /// Starts at zero; the event provider sets it to the cookie from Advise.
         /// </summary>
         public int m_dwCookie;
 
