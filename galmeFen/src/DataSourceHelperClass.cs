@@ -8,7 +8,7 @@ namespace galmeFen
     /// The runtime creates the native object from this class GUID; the source-interface string is
     /// double-null terminated, listing one event interface.
     /// </summary>
-    [ComImport, Guid("9FD56CC0-A6AD-4C52-AC79-70F459855CC1"), TypeLibType((short) 2), ClassInterface((short) 0), ComSourceInterfaces("galmeFen._IDataSourceHelperEvents\0\0")]
+    [ComImport, Guid("9FD56CC0-A6AD-4C52-AC79-70F459855CC1"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("galmeFen._IDataSourceHelperEvents\0\0")]
     public class DataSourceHelperClass : IDataSourceHelper, DataSourceHelper, _IDataSourceHelperEvents_Event
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace galmeFen
     /// <summary>
     /// Interface GUID must match the native type library, or casts from the class fail.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("94000195-E288-4F49-9B99-4601C7406EAA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("94000195-E288-4F49-9B99-4601C7406EAA")]
     public interface IDataSourceHelper
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace galmeFen
     /// <summary>
     /// Interface GUID must match the native type library, or casts from the class fail.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("918A96B7-6E0C-4F22-A201-4C9FB72CA9C6")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("918A96B7-6E0C-4F22-A201-4C9FB72CA9C6")]
     public interface IVoicemarkPlayback
     {
         /// <summary>

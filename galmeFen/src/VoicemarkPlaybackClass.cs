@@ -8,7 +8,7 @@ namespace galmeFen
     /// Source-interface string is double-null terminated; the runtime creates the native object
     /// from this class GUID.
     /// </summary>
-    [ComImport, Guid("99EA457A-45FA-4F9F-952F-820393874EC9"), TypeLibType((short) 2), ComSourceInterfaces("galmeFen._IVoicemarkPlaybackEvents\0\0"), ClassInterface((short) 0)]
+    [ComImport, Guid("99EA457A-45FA-4F9F-952F-820393874EC9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("galmeFen._IVoicemarkPlaybackEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class VoicemarkPlaybackClass : IVoicemarkPlayback, VoicemarkPlayback, _IVoicemarkPlaybackEvents_Event
     {
         /// <summary>

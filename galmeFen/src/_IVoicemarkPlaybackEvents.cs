@@ -6,7 +6,7 @@ namespace galmeFen
     /// Outgoing dispinterface of the voicemark playback; it declares no methods. The GUID is the
     /// one its provider asks the connection point for.
     /// </summary>
-    [ComImport, Guid("96577A39-9FD7-4D2D-B740-0226AAA69A6E"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("96577A39-9FD7-4D2D-B740-0226AAA69A6E"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IVoicemarkPlaybackEvents
     {
     }
