@@ -48,7 +48,7 @@ namespace galmeFen {
             // This call throws a COMException when the container has no connection point for this
             // interface. m_ConnectionPoint and the sink list then stay unset.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // The sink list is only created once the lookup has succeeded.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
