@@ -233,10 +233,10 @@ namespace LIFEFREQVIEWLib
 	}
 
 	/// <summary>
-	/// InterfaceType 2 marks this as dispatch-only, so calls are routed through IDispatch by DispId
+	/// InterfaceIsIDispatch marks this as dispatch-only, so calls are routed through IDispatch by DispId
 	/// and the declaration order here does not affect binding.
 	/// </summary>
-	[ComImport, Guid("181A538C-B7D9-4751-900E-DC0F173A4912"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType((short)(2))]
+	[ComImport, Guid("181A538C-B7D9-4751-900E-DC0F173A4912"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _ILifeDisplay
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -286,7 +286,7 @@ namespace LIFEFREQVIEWLib
 	/// This is the source interface that the sink helper implements. Its DispIds 1 and 2 are the
 	/// ones the control fires for LineRemoved and Initialized.
 	/// </summary>
-	[ComImport, Guid("CAEC5024-D916-4DF8-8280-D9D40DF484B1"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType((short)(2))]
+	[ComImport, Guid("CAEC5024-D916-4DF8-8280-D9D40DF484B1"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _ILifeDisplayEvents
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
