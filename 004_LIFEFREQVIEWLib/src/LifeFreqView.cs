@@ -29,12 +29,11 @@ namespace LIFEFREQVIEWLib
 		/// Called by the control when a line is removed. The string is the line's internal name as
 		/// the control reports it.
 		/// </summary>
-		public void LineRemoved(string a)
+		public void LineRemoved(string sInternalName)
 		{
 			if (m_LineRemovedDelegate != null)
 			{
-				m_LineRemovedDelegate(a);
-				return;
+				m_LineRemovedDelegate(sInternalName);
 			}
 		}
 
@@ -43,7 +42,6 @@ namespace LIFEFREQVIEWLib
 			if (m_InitializedDelegate != null)
 			{
 				m_InitializedDelegate();
-				return;
 			}
 		}
 	}
