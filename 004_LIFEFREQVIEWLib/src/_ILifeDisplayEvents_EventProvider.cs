@@ -19,7 +19,7 @@ namespace LIFEFREQVIEWLib
             // container.
             Guid iID = new Guid(new byte[] { 0x24, 80, 0xec, 0xca, 0x16, 0xd9, 0xf8, 0x4d, 130, 0x80, 0xd9, 0xd4, 13, 0xf4, 0x84, 0xb1 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
