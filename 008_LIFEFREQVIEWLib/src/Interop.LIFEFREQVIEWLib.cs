@@ -109,12 +109,11 @@ namespace LIFEFREQVIEWLib
     /// reaches here with a null delegate and ignores the call. The null check also covers an event
     /// that arrives after Advise but before the delegate is assigned.
     /// </summary>
-    public void LineRemoved(string a)
+    public void LineRemoved(string sInternalName)
     {
       if (null!=m_LineRemovedDelegate)
       {
-        m_LineRemovedDelegate(a);
-        return;
+        m_LineRemovedDelegate(sInternalName);
       }
     }
     /// <summary>
@@ -125,7 +124,6 @@ namespace LIFEFREQVIEWLib
       if (null!=m_InitializedDelegate)
       {
         m_InitializedDelegate();
-        return;
       }
     }
     /// <summary>
