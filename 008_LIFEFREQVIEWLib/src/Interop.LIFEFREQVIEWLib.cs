@@ -157,7 +157,7 @@ namespace LIFEFREQVIEWLib
       System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
       System.Guid tmpGuid = new System.Guid(new byte[]{0xDB,0x05,0x12,0x0D,0xE8,0x28,0xBE,0x4F,0x8B,0xC0,0xE3,0x58,0x4A,0x6F,0x31,0xDB});
       m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-      m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+      m_ConnectionPoint = tmp;
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
     public void add_LineRemoved(_ILifeDisplayEvents_LineRemovedEventHandler h)
