@@ -297,8 +297,7 @@ namespace LIFEFREQVIEWLib
   /// control's type library. Changing one calls a different member.
   /// </summary>
   [System.Runtime.InteropServices.ComImport]
-  [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable
-| System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   [System.Runtime.InteropServices.Guid("08A6D8D3-4964-4685-BC04-04785E2AB170")]
   [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   public interface _ILifeDisplay
@@ -386,7 +385,7 @@ namespace LIFEFREQVIEWLib
   /// implements it, so these DispIds must match the ones the control raises.
   /// </summary>
   [System.Runtime.InteropServices.ComImport]
-  [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [System.Runtime.InteropServices.Guid("0D1205DB-28E8-4FBE-8BC0-E3584A6F31DB")]
   public interface _ILifeDisplayEvents
@@ -518,8 +517,7 @@ namespace LIFEFREQVIEWLib
   /// IDispatch. Member order here fixes the vtable slots and must not change.
   /// </summary>
   [System.Runtime.InteropServices.ComImport]
-  [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable
-| System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
   [System.Runtime.InteropServices.Guid("67C2ADF8-41E6-4595-95A8-AC571A4AB117")]
   public interface ILine
   {
@@ -580,8 +578,7 @@ namespace LIFEFREQVIEWLib
   /// This interface is also dual, so member order fixes the vtable slots and must stay as declared.
   /// </summary>
   [System.Runtime.InteropServices.ComImport]
-  [System.Runtime.InteropServices.TypeLibType((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable
-| System.Runtime.InteropServices.TypeLibTypeFlags.FDual))]
+  [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
   [System.Runtime.InteropServices.Guid("D6BC48CD-106F-4CFB-830B-C145E38622B2")]
   public interface ILines
   {
