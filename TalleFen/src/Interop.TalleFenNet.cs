@@ -21,14 +21,14 @@ namespace TalleFen
       /// </summary>
       public int m_dwCookie;
 
-      public void Changed(object Sender, LayoutEventSourceType Source, LayoutEventChangedType ChangeType, object Identifier, object Value, EventChangedMask ChangeStatus)
+      public void Changed(object iDispOrigin, LayoutEventSourceType source, LayoutEventChangedType Changed, object iDispParam1, object iDispParam2, EventChangedMask lParam3)
       {
           // Reads the field once into a local so that a concurrent set to null between the check
           // and the call cannot cause a NullReferenceException.
           _IDTracePropEvents_ChangedEventHandler changedDelegate = this.m_ChangedDelegate;
           if (changedDelegate != null)
           {
-              changedDelegate.Invoke(Sender, Source, ChangeType, Identifier, Value, ChangeStatus);
+              changedDelegate.Invoke(iDispOrigin, source, Changed, iDispParam1, iDispParam2, lParam3);
           }
       }
 
@@ -94,12 +94,12 @@ namespace TalleFen
         public _IDLayoutEvents_ChangedEventHandler m_ChangedDelegate;
         public int m_dwCookie;
 
-        public void Changed(object Sender, LayoutEventSourceType Source, LayoutEventChangedType ChangeType, object Identifier, object Value, EventChangedMask ChangeStatus)
+        public void Changed(object iDispOrigin, LayoutEventSourceType source, LayoutEventChangedType Changed, object iDispParam1, object iDispParam2, EventChangedMask lParam3)
         {
             _IDLayoutEvents_ChangedEventHandler changedDelegate = this.m_ChangedDelegate;
             if (changedDelegate != null)
             {
-                changedDelegate.Invoke(Sender, Source, ChangeType, Identifier, Value, ChangeStatus);
+                changedDelegate.Invoke(iDispOrigin, source, Changed, iDispParam1, iDispParam2, lParam3);
             }
         }
 
